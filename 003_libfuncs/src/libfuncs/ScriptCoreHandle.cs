@@ -28,11 +28,11 @@ namespace libfuncs
 		{
 			if (p != null)
 			{
-				Module1.bdp(p);
+				Module1.ScriptCoreAddRef(p);
 			}
 			if (_ptr != null)
 			{
-				Module1.bdq(_ptr);
+				Module1.ScriptCoreRelease(_ptr);
 			}
 			_ptr = p;
 			ScriptCoreHandle result = this;
@@ -81,7 +81,7 @@ namespace libfuncs
 		{
 			if (_ptr != null)
 			{
-				Module1.bdq(_ptr);
+				Module1.ScriptCoreRelease(_ptr);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace libfuncs
 		{
 			if (_ptr != null)
 			{
-				Module1.bdq(_ptr);
+				Module1.ScriptCoreRelease(_ptr);
 			}
 		}
 

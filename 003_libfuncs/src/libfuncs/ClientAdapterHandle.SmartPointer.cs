@@ -1,0 +1,24 @@
+namespace libfuncs
+{
+	internal sealed partial class ClientAdapterHandle
+	{
+		/// <summary>
+		/// Releases the held object once. A null handle does nothing.
+		/// </summary>
+		private unsafe void _SmartPointer_dtor()
+		{
+			if (_ptr != null)
+			{
+				Module1.ClientAdapterRelease(_ptr);
+			}
+		}
+
+		private unsafe void _SmartPointer_m_dtor()
+		{
+			if (_ptr != null)
+			{
+				Module1.ClientAdapterRelease(_ptr);
+			}
+		}
+	}
+}
