@@ -17,5 +17,12 @@ Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
 xvfb=$!
 trap 'kill $xvfb 2>/dev/null' EXIT
 export DISPLAY=:97 MONO_IOMAP=all
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-mono "$runner" tests/bin/Debug/net48/IndustryMap.Tests.dll -noshadow -parallel none "$@"
+out=tests/bin/Debug/net48
+# IndustryMap's stand-in: 1.0.0.0 for the wizard's folder, 2.0.0.0 with one more file for the service
+bash stubs/IndustryMap/build.sh 1.0.0.0 "$out/update/old"
+bash stubs/IndustryMap/build.sh 2.0.0.0 "$out/update/new"
+echo "IndustryMap 2.0.0.0 release notes" > "$out/update/new/ReleaseNotes.txt"
+# the runner sits beside the programs, so that the wizard's folder is the tests' folder
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
+cd "$out"
+mono xunit.console.exe IndustryMap.Tests.dll -noshadow -noappdomain -parallel none "$@"

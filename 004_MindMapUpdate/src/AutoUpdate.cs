@@ -133,9 +133,9 @@ namespace MindMapUpdate {
             //获取当前进程
             Process process = Process.GetCurrentProcess();
             //获取当前进程路径
-            string path = process.MainModule.FileName;
+            string path = Application.ExecutablePath;
             //获取当前进程模块名称
-            string exeName = process.MainModule.ModuleName;
+            string exeName = Path.GetFileName(path);
 
             try {
                 MindMapUpdate.WebReference.MindMapService mind = new MindMapUpdate.WebReference.MindMapService();
@@ -161,9 +161,9 @@ namespace MindMapUpdate {
         private void MindMapAutoUpdate() {
             int successCount = 0, faileCount = 0;
             //获取当前进程路径
-            string path = Process.GetCurrentProcess().MainModule.FileName;
+            string path = Application.ExecutablePath;
             //获取当前进程模块名称
-            string exeName = Process.GetCurrentProcess().MainModule.ModuleName;
+            string exeName = Path.GetFileName(path);
             //获取进程集
             Process[] process = this.GetMindMapInfo();
             //验证是否有需要关闭的进程
@@ -356,8 +356,8 @@ namespace MindMapUpdate {
         /// </summary>
         private void btnConfirm_Click(object sender, EventArgs e) {
             if (this.OpenClientMindMapFlag) {
-                string path = Process.GetCurrentProcess().MainModule.FileName;
-                string exeName = Process.GetCurrentProcess().MainModule.ModuleName;
+                string path = Application.ExecutablePath;
+                string exeName = Path.GetFileName(path);
 
                 Process.Start(path.Replace(exeName, "IndustryMap"));
             }
