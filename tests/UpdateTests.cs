@@ -44,22 +44,12 @@ public class UpdateTests : IClassFixture<UpdateServerFixture>
 		return (Control)typeof(AutoUpdate).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
 	}
 
-	static void WaitFor(Func<bool> done)
-	{
-		Stopwatch watch = Stopwatch.StartNew();
-		while (!done() && watch.Elapsed.TotalSeconds < 30)
-		{
-			Application.DoEvents();
-		}
-		Assert.True(done());
-	}
-
 	static AutoUpdate Check()
 	{
 		AutoUpdate wizard = new AutoUpdate();
 		wizard.Show();
 		Call(wizard, "btnNext_Click");
-		WaitFor(() => Field(wizard, "btnNext2").Visible || Field(wizard, "btnConfirm").Visible);
+		Pump.WaitFor(() => Field(wizard, "btnNext2").Visible || Field(wizard, "btnConfirm").Visible);
 		return wizard;
 	}
 
@@ -93,7 +83,7 @@ public class UpdateTests : IClassFixture<UpdateServerFixture>
 		Control count = Field(wizard, "labUpdateScheduleValue");
 		count.TextChanged += (sender, e) => progress.Add(count.Text);
 		Call(wizard, "btnNext2_Click");
-		WaitFor(() => Field(wizard, "btnConfirm").Visible);
+		Pump.WaitFor(() => Field(wizard, "btnConfirm").Visible);
 
 		Assert.True(running.WaitForExit(5000));
 		Assert.Equal(new[] { "0/3", "1/3", "2/3", "3/3", "" }, progress);
