@@ -68,6 +68,7 @@ namespace ralsarex {
 
             popupMenu.MenuItems.Add(this.mPrint);
             popupMenu.MenuItems.Add(this.mflush);
+            popupMenu.MenuItems.Add(this.mViewSource);
 
             #endregion
 
