@@ -25,4 +25,5 @@ echo "IndustryMap 2.0.0.0 release notes" > "$out/update/new/ReleaseNotes.txt"
 # the runner sits beside the programs, so that the wizard's folder is the tests' folder
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
 cd "$out"
-mono xunit.console.exe IndustryMap.Tests.dll -noshadow -noappdomain -parallel none "$@"
+# a wizard left waiting on a message box keeps the process alive: bound the run
+timeout 900 mono xunit.console.exe IndustryMap.Tests.dll -noshadow -noappdomain -parallel none "$@"
