@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MindMapUpdate;
@@ -33,13 +34,13 @@ public class UpdateTests : IClassFixture<UpdateServerFixture>
 		}
 	}
 
-	static object Call(AutoUpdate wizard, string method)
+	internal static object Call(AutoUpdate wizard, string method)
 	{
 		return typeof(AutoUpdate).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
 			.Invoke(wizard, method.EndsWith("_Click") ? new object[] { null, EventArgs.Empty } : new object[0]);
 	}
 
-	static Control Field(AutoUpdate wizard, string name)
+	internal static Control Field(AutoUpdate wizard, string name)
 	{
 		return (Control)typeof(AutoUpdate).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
 	}
@@ -110,5 +111,53 @@ public class UpdateTests : IClassFixture<UpdateServerFixture>
 		Assert.Null(target.Invoke(wizard, new object[] { Folder, "/etc/a.txt" }));
 		Assert.Null(target.Invoke(wizard, new object[] { Folder, "" }));
 		wizard.Dispose();
+	}
+}
+
+/// <summary>
+/// The wizard's questions, answered from a timer that ticks while the message box waits; no update service runs here.
+/// </summary>
+public class UpdateQuestionTests
+{
+	static string Answer(string button, Action action)
+	{
+		string text = null;
+		Timer timer = new Timer { Interval = 20 };
+		timer.Tick += (sender, e) =>
+		{
+			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
+			if (box != null)
+			{
+				timer.Stop();
+				text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+				box.BeginInvoke(new Action(box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick));
+			}
+		};
+		timer.Start();
+		action();
+		Pump.WaitFor(() => text != null);
+		timer.Dispose();
+		return text;
+	}
+
+	[Fact]
+	public void CancelAsksAndNoKeepsTheWizardOpenYesClosesIt()
+	{
+		AutoUpdate wizard = new AutoUpdate();
+		wizard.Show();
+		Assert.Equal("您确认要退出更新吗？", Answer("No", () => UpdateTests.Call(wizard, "btnCancel_Click")));
+		Assert.True(wizard.Visible);
+		Assert.True(UpdateTests.Field(wizard, "btnNext").Visible);
+		Answer("Yes", () => UpdateTests.Call(wizard, "btnCancel_Click"));
+		Assert.True(wizard.IsDisposed);
+	}
+
+	[Fact]
+	public void UnreachableServiceIsReportedAndTheWizardCloses()
+	{
+		AutoUpdate wizard = new AutoUpdate();
+		wizard.Show();
+		Assert.Equal("连接服务器异", Answer("OK", () => UpdateTests.Call(wizard, "btnNext_Click")));
+		Pump.WaitFor(() => wizard.IsDisposed);
 	}
 }
