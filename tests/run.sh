@@ -25,5 +25,11 @@ echo "IndustryMap 2.0.0.0 release notes" > "$out/update/new/ReleaseNotes.txt"
 # the runner sits beside the programs, so that the wizard's folder is the tests' folder
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
 cd "$out"
-# a wizard left waiting on a message box keeps the process alive: bound the run
-timeout 900 mono xunit.console.exe IndustryMap.Tests.dll -noshadow -noappdomain -parallel none "$@"
+rm -f results.xml
+# a wizard left waiting on a message box keeps the process alive: bound the run.
+# Mono's timer thread may be aborted in the middle of a sort when the process ends, after every test has run,
+# and the runner then exits 1: the run passes when the runner's own result file shows tests ran and none failed.
+timeout 900 mono xunit.console.exe IndustryMap.Tests.dll -noshadow -noappdomain -parallel none -xml results.xml "$@" || true
+summary=$(grep -o '<assembly [^>]*>' results.xml 2>/dev/null || true)
+count() { echo "$summary" | grep -o " $1=\"[0-9]*\"" | grep -o '[0-9]*' || echo 0; }
+[ "$(count total)" -gt 0 ] && [ "$(count failed)" = 0 ] && [ "$(count errors)" = 0 ]
