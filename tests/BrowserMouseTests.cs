@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -56,8 +57,11 @@ public class BrowserMouseTests
 			source.Close();
 
 			Item(host, "menuPrint").PerformClick();
-			Form preview = Application.OpenForms.Cast<Form>().Last();
-			Assert.IsType<PrintPreviewDialog>(preview);
+			PrintPreviewDialog preview = Assert.IsType<PrintPreviewDialog>(Application.OpenForms.Cast<Form>().Last());
+			PreviewPrintController pages = new PreviewPrintController();
+			preview.Document.PrintController = pages;
+			preview.Document.Print();
+			Assert.NotEmpty(pages.GetPreviewPageInfo());
 			preview.Close();
 
 			host.WaitForPage(() => Mouse(host, "OnMouseDown", MouseButtons.Left, 1));

@@ -3,7 +3,7 @@
 set -eu
 cd "$(dirname "$0")/.."
 need=""
-for p in mono-complete libgdiplus xvfb libsqlite3-0; do
+for p in mono-complete libgdiplus xvfb libsqlite3-0 fonts-wqy-microhei; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
@@ -11,6 +11,8 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 dotnet build IndustryMap.sln -nologo -v q
+# the printer's stand-in, for the print preview
+bash stubs/printer.sh
 # Windows Installer's stand-in, where MindMapUninstall starts it under Mono
 install -m 755 stubs/msiexec/msiexec.exe /msiexec.exe
 Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &

@@ -17,6 +17,7 @@ namespace BrowserHost
             this.Size = new System.Drawing.Size(800, 600);
             this.browser.Dock = DockStyle.Fill;
             this.browser.DocumentCompletedEventHandler += (sender, e) => this.Text = this.browser.Title;
+            this.browser.newWindowEventHandler += (sender, e) => new HostForm(e.NewUrl).Show();
             this.Controls.Add(this.browser);
             this.Shown += (sender, e) => this.browser.OpenUrl(url);
         }
