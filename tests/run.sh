@@ -17,7 +17,9 @@ bash stubs/printer.sh
 install -m 755 stubs/msiexec/msiexec.exe /msiexec.exe
 Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
 xvfb=$!
-trap 'kill $xvfb 2>/dev/null' EXIT
+# the next run's Xvfb on :97 can start only when this one is gone
+trap 'kill $xvfb 2>/dev/null; wait $xvfb 2>/dev/null' EXIT
+for i in $(seq 100); do [ -e /tmp/.X11-unix/X97 ] && break; sleep 0.1; done
 export DISPLAY=:97 MONO_IOMAP=all
 out=tests/bin/Debug/net48
 # IndustryMap's stand-in: 1.0.0.0 for the wizard's folder, 2.0.0.0 with one more file for the service
