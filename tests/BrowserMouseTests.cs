@@ -38,7 +38,7 @@ public class BrowserMouseTests
 			Assert.Equal(new[] { false, false, false }, CopyPasteSaveImage(host, 0));
 			Assert.Equal(new[] { false, false, false }, CopyPasteSaveImage(host, 1));
 			Assert.Equal(new[] { false, false, true }, CopyPasteSaveImage(host, 2));
-			Assert.Equal(new[] { true, true, true }, CopyPasteSaveImage(host, 3));
+			Assert.Equal(new[] { true, true, false }, CopyPasteSaveImage(host, 3));
 			Assert.True(Item(host, "menuViewSource").Enabled);
 
 			Item(host, "all select").PerformClick();

@@ -122,7 +122,7 @@ public class BrowserTests
 	}
 
 	[Fact]
-	public void CacheQueryWithoutRowsGivesAnEmptyList()
+	public void CacheQueryEscapesItsValuesAndGivesAnEmptyListWithoutRows()
 	{
 		object cache = Activator.CreateInstance(typeof(ChromeWebBrowser).Assembly.GetType("ralsarex.CacheDB"));
 		Func<string, object[], object> call = (name, args) => cache.GetType().GetMethod(name).Invoke(cache, args);
@@ -130,6 +130,8 @@ public class BrowserTests
 		call("Connect", new object[] { "empty" });
 		call("Execute", new object[] { "CREATE TABLE t (a TEXT)" });
 		Assert.Equal("{\"rows\":[]}", call("Query", new object[] { "SELECT a FROM t" }));
+		call("Execute", new object[] { "INSERT INTO t VALUES ('say \"hi\" \\ ' || char(10))" });
+		Assert.Equal("{\"rows\":[{\"a\":\"say \\\"hi\\\" \\\\ \\u000a\"}]}", call("Query", new object[] { "SELECT a FROM t" }));
 		call("Close", new object[0]);
 	}
 
@@ -139,8 +141,11 @@ public class BrowserTests
 		using (TestHost host = new TestHost())
 		{
 			host.Open(TestHost.Page("call.html", "<p id='out'></p><script>" +
-				"document.getElementById('out').textContent = callCSharpMethod('Describe', 'text,41,false,1.25');</script>"));
+				"document.getElementById('out').textContent = callCSharpMethod('Describe', 'text,41,false,1.25');" +
+				"callCSharpMethod('set_Text', 'from page');</script>"));
 			Assert.Equal("text|42|True|2.5", host.Browser.GetElementValueById("out"));
+			// only the methods that the host form declares itself
+			Assert.Equal("", host.Text);
 		}
 	}
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using System.IO;
+using System.Text;
 
 namespace ralsarex {
 	/// <summary>
@@ -61,6 +62,7 @@ namespace ralsarex {
                     result = cmd.ExecuteNonQuery();
                 } catch (Exception e) {
                     MessageBox.Show(e.Message);
+                    result = -1;
                 }
             }
             return result;
@@ -85,7 +87,7 @@ namespace ralsarex {
                 foreach (DataRow row in dt.Rows) {
                     jsarray += "{";
                     foreach (DataColumn col in dt.Columns) {
-                        jsarray += "\"" + col.ColumnName + "\":\"" + row[col].ToString() + "\"";
+                        jsarray += "\"" + Escape(col.ColumnName) + "\":\"" + Escape(row[col].ToString()) + "\"";
                         if (col != dt.Columns[cols - 1]) {
                             jsarray += ",";
                         }
@@ -101,6 +103,23 @@ namespace ralsarex {
             }
 
             return jsons;
+        }
+
+        /// <summary>
+        /// JSON文字列のエスケープ
+        /// </summary>
+        private static string Escape(string text) {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text) {
+                if (c == '"' || c == '\\') {
+                    sb.Append('\\').Append(c);
+                } else if (c < ' ') {
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                } else {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
     }
 }

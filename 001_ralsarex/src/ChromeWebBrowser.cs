@@ -332,10 +332,19 @@ using System.Reflection;
         private String CallMethod(String methodName, String paramValues)
         {
             Type type = this.FindForm().GetType();
-            MethodInfo methodInfo = type.GetMethod(methodName);
+            //只调用宿主窗体自身声明的公共方法
+            MethodInfo methodInfo = type.GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            if (methodInfo == null)
+            {
+                return String.Empty;
+            }
             String[] args = paramValues.Split(',');
-            object[] _args = new object[args.Length];
             ParameterInfo[] paramInfos = methodInfo.GetParameters();
+            if (args.Length < paramInfos.Length)
+            {
+                return String.Empty;
+            }
+            object[] _args = new object[paramInfos.Length];
             int idx = 0;
             foreach (ParameterInfo param in paramInfos)
             {

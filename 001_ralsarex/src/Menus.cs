@@ -101,7 +101,7 @@ namespace ralsarex {
 			bool bAllSelect = true;
 			bool bCopy = true;
 			bool bPaste = true;
-			bool bSaveImg = true;
+			bool bSaveImg = false;
 			bool bPrint = true;
 			bool bFlush = true;
 			bool bViewSource = true;
@@ -193,16 +193,19 @@ namespace ralsarex {
 			saveFileDialog1.FileName = fName;
 
 			if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
-				WebClient wc = new WebClient();
-				Stream mainStream = wc.OpenRead(imageUrl);
-				FileStream outStream = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write);
-				byte[] buffer = new byte[8192];
-				int bytesRead;
-				while ((bytesRead = mainStream.Read(buffer, 0, buffer.Length)) > 0) {
-					outStream.Write(buffer, 0, bytesRead);
+				try {
+					using (WebClient wc = new WebClient())
+					using (Stream mainStream = wc.OpenRead(imageUrl))
+					using (FileStream outStream = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write)) {
+						byte[] buffer = new byte[8192];
+						int bytesRead;
+						while ((bytesRead = mainStream.Read(buffer, 0, buffer.Length)) > 0) {
+							outStream.Write(buffer, 0, bytesRead);
+						}
+					}
+				} catch (Exception e) {
+					MessageBox.Show(e.Message);
 				}
-				mainStream.Close();
-				outStream.Close();
 			}
 		}
 
