@@ -62,7 +62,7 @@ public class TestHost : Form
 
 /// <summary>
 /// A web server on 127.0.0.1 for the tests: /page sets a cookie and shows the cookies it got,
-/// /file.bin sends 20000 bytes, holding the second half until Release is set.
+/// /file.bin sends 20000 bytes, holding the second half until Release is set; /cut.bin breaks off after 10000 of them.
 /// </summary>
 public sealed class TestServer : IDisposable
 {
@@ -105,6 +105,14 @@ public sealed class TestServer : IDisposable
 				response.OutputStream.Flush();
 				Release.Wait(20000);
 				response.OutputStream.Write(new byte[10000], 0, 10000);
+			}
+			else if (context.Request.Url.AbsolutePath == "/cut.bin")
+			{
+				response.ContentLength64 = 20000;
+				response.OutputStream.Write(new byte[10000], 0, 10000);
+				response.OutputStream.Flush();
+				response.Abort();
+				continue;
 			}
 			else
 			{

@@ -102,6 +102,22 @@ public class UpdateTests : IClassFixture<UpdateServerFixture>
 	}
 
 	[Fact]
+	public void AnInterruptedDownloadLeavesTheProgramFileAsItWas()
+	{
+		string file = Path.Combine(Folder, "kept.txt");
+		File.WriteAllText(file, "old");
+		AutoUpdate wizard = new AutoUpdate();
+		using (TestServer server = new TestServer())
+		{
+			Assert.False((bool)typeof(AutoUpdate).GetMethod("DownloadFile", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(wizard, new object[] { server.Url + "cut.bin", file }));
+		}
+		Assert.Equal("old", File.ReadAllText(file));
+		Assert.Equal(new[] { file }, Directory.GetFiles(Folder, "kept.txt*"));
+		wizard.Dispose();
+	}
+
+	[Fact]
 	public void UpdateFileNamesThatLeaveTheProgramFolderAreRefused()
 	{
 		MethodInfo target = typeof(AutoUpdate).GetMethod("GetUpdateFilePath", BindingFlags.NonPublic | BindingFlags.Instance);

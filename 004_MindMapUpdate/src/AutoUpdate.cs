@@ -194,6 +194,7 @@ namespace MindMapUpdate {
                 this.InitCompleteUpdate();//下载结束
             } catch (Exception) {
                 MessageBox.Show("更新异常");
+                this.btnConfirm_Click(this, EventArgs.Empty);//重新开启已关闭的程序并关闭窗口
             }
         }
         /// <summary>
@@ -269,12 +270,13 @@ namespace MindMapUpdate {
             HttpWebResponse myrp = null;
             Stream st = null;
             Stream so = null;
+            string temp = filename + ".download";//先下载到临时文件，成功后再覆盖原文件
 
             try {
                 Myrq = (HttpWebRequest)HttpWebRequest.Create(URL);
                 myrp = (HttpWebResponse)Myrq.GetResponse();
                 st = myrp.GetResponseStream();
-                so = new FileStream(filename, FileMode.Create);
+                so = new FileStream(temp, FileMode.Create);
 
                 byte[] by = new byte[1024];
                 int osize = st.Read(by, 0, by.Length);
@@ -282,6 +284,13 @@ namespace MindMapUpdate {
                 while (osize > 0) {
                     so.Write(by, 0, osize);
                     osize = st.Read(by, 0, by.Length);
+                }
+                if (myrp.ContentLength >= 0 && so.Length != myrp.ContentLength) {
+                    return false;//连接中断，文件不完整
+                }
+                so.Position = 0;
+                using (Stream target = new FileStream(filename, FileMode.Create)) {
+                    so.CopyTo(target);
                 }
                 return true;
             } catch (Exception) {
@@ -291,6 +300,7 @@ namespace MindMapUpdate {
                 if (st != null) { st.Close(); }
                 if (myrp != null) { myrp.Close(); }
                 if (Myrq != null) { Myrq.Abort(); }
+                if (File.Exists(temp)) { File.Delete(temp); }
             }
         }
         /// <summary>
