@@ -4311,8 +4311,6 @@ internal partial class Module1
 	internal unsafe static void ScriptCoreTraitsAddRef(ni* a, ScriptCore* obj)
 	{
 		ScriptCoreAddRef(obj);
-		ScriptCoreRelease(obj);
-		ScriptCoreAddRef(obj);
 	}
 
 	internal unsafe static void ScriptCoreTraitsRelease(ni* a, ScriptCore* obj)

@@ -3,13 +3,14 @@ namespace libfuncs
 	internal sealed partial class ClientAdapterHandle
 	{
 		/// <summary>
-		/// Releases the held object once. A null handle does nothing.
+		/// Releases the held object once and clears the handle. A null handle does nothing.
 		/// </summary>
 		private unsafe void _SmartPointer_dtor()
 		{
 			if (_ptr != null)
 			{
 				Module1.ClientAdapterRelease(_ptr);
+				_ptr = null;
 			}
 		}
 
@@ -18,6 +19,7 @@ namespace libfuncs
 			if (_ptr != null)
 			{
 				Module1.ClientAdapterRelease(_ptr);
+				_ptr = null;
 			}
 		}
 	}

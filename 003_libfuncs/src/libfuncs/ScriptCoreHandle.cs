@@ -75,13 +75,14 @@ namespace libfuncs
 		}
 
 		/// <summary>
-		/// Releases the held object once. A null handle does nothing.
+		/// Releases the held object once and clears the handle. A null handle does nothing.
 		/// </summary>
 		private unsafe void _SmartPointer_dtor()
 		{
 			if (_ptr != null)
 			{
 				Module1.ScriptCoreRelease(_ptr);
+				_ptr = null;
 			}
 		}
 
@@ -90,6 +91,7 @@ namespace libfuncs
 			if (_ptr != null)
 			{
 				Module1.ScriptCoreRelease(_ptr);
+				_ptr = null;
 			}
 		}
 
