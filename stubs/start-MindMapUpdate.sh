@@ -5,7 +5,7 @@
 # the last run left (after an update: the latest version).
 set -eu
 cd "$(dirname "$0")/.."
-out=004_MindMapUpdate/bin/Debug/net48
+out=MindMapUpdate/bin/Debug/net48
 files=.build/update-files
 if [ "${1:-}" != again ]; then
   dotnet build IndustryMap.sln -nologo -v q
