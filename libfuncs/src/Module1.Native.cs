@@ -20,23 +20,23 @@ internal partial class Module1
 
 	internal static __enative_startup_state __native_startup_state;
 
-	internal static bool anp;
+	internal static bool perProcessInitialized;
 
-	internal static bool anq;
+	internal static bool initialized;
 
-	internal static bool anr;
+	internal static bool nativeInitialized;
 
-	internal static int ans;
+	internal static int moduleLoadCount;
 
-	internal static bool aoa;
+	internal static bool nativeStartedByModule;
 
-	internal static unsafe std._Fac_node* aog;
+	internal static unsafe std._Fac_node* facetListHead;
 
-	internal static uint aoh;
+	internal static uint __exit_list_size_m;
 
-	internal static unsafe delegate*<void>* aoi;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
-	internal static unsafe delegate*<void>* aoj;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -61,117 +61,117 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void apg(_cef_rect_t* p0, _cef_rect_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	public static extern unsafe void RectSet(_cef_rect_t* p0, _cef_rect_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void apm(_cef_time_t* p0, _cef_time_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	public static extern unsafe void TimeSet(_cef_time_t* p0, _cef_time_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void apw(bh* p0);
+	public static extern unsafe void RectStructDestroy(bh* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void apy(bi* p0);
+	public static extern unsafe void TimeStructDestroy(bi* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void aqa(bl* p0);
+	public static extern unsafe void WindowInfoStructDestroy(bl* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void aqv(CefBase* p0);
+	public static extern unsafe void CefBaseDestroy(CefBase* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe char* asb(bk* p0);
+	public static extern unsafe char* CefStringStr(bk* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint asc(bk* p0);
+	public static extern unsafe uint CefStringLength(bk* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* asl(dv* p0, int p1);
+	public static extern unsafe dv* V8ValueRefAssignPointer(dv* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void atk(_cef_cookie_t* p0, _cef_cookie_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	public static extern unsafe void CookieSet(_cef_cookie_t* p0, _cef_cookie_t* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void atu(SchemeHandlerFactoryWrapper* p0);
+	public static extern unsafe void SchemeFactoryWrapperDestroy(SchemeHandlerFactoryWrapper* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void auf(CookieVisitor* p0);
+	public static extern unsafe void CookieVisitorDestroy(CookieVisitor* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void awe(hk* p0);
+	public static extern unsafe void TaskDestroy(hk* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void awk(hl* p0);
+	public static extern unsafe void Task2Destroy(hl* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void axe(int p0, hi* p1);
+	public static extern unsafe void TaskInvoke(int p0, hi* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void axf(int p0, hj* p1);
+	public static extern unsafe void Task2Invoke(int p0, hj* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std._Container_base_aux* ayb(std._Iterator_base_aux* p0);
+	public static extern unsafe std._Container_base_aux* IteratorBaseContainer(std._Iterator_base_aux* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bba(DOMVisitor* p0);
+	public static extern unsafe void DOMVisitorDestroy(DOMVisitor* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bbh(ClientAdapter* p0);
+	public static extern unsafe void ClientAdapterDestroy(ClientAdapter* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bds(ScriptCore* p0);
+	public static extern unsafe void ScriptCoreDestruct(ScriptCore* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bdx(ev* p0);
+	public static extern unsafe void BrowserRefDestroy(ev* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ev* bea(ev* p0, int p1);
+	public static extern unsafe ev* BrowserRefAssignPointer(ev* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bec(ew* p0);
+	public static extern unsafe void FrameRefDestruct(ew* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -187,97 +187,97 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool bhd(bk* p0);
+	public static extern unsafe bool CefStringIsEmpty(bk* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void bhg();
+	public static extern void FrameVectorXlen();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void bhp();
+	public static extern void CallEventVectorXlen();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bim(CallEvent** p0, uint p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe void CallEventUninitFill(CallEvent** p0, uint p1, CallEvent** p2, std.GuardTwo* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bin(ew* p0, ew* p1, std.GuardOne* p2);
+	public static extern unsafe void FrameDestroyRange(ew* p0, ew* p1, std.GuardOne* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* bip(uint p0, int p1);
+	public static extern unsafe ew* FrameAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void biq(CallEvent** p0, CallEvent** p1, std.GuardTwo* p2);
+	public static extern unsafe void CallEventDestroyRange(CallEvent** p0, CallEvent** p1, std.GuardTwo* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe CallEvent** biv(uint p0, int p1);
+	public static extern unsafe CallEvent** CallEventAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std._Aux_cont* biw(uint p0, int p1);
+	public static extern unsafe std._Aux_cont* AuxContAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* bix(std.iy p0, std.iy p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(std.iy p0, std.iy p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe CallEvent** bjb(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe CallEvent** CallEventUninitMove(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bjl(CallEvent** p0, uint p1, CallEvent** p2);
+	public static extern unsafe void CallEventFillN(CallEvent** p0, uint p1, CallEvent** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe CallEvent** bju(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe CallEvent** CallEventUninitCopy(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bjv(ew* p0, ew* p1);
+	public static extern unsafe void FrameRefConstruct(ew* p0, ew* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void blb(CefStreamDownloadHandler* p0);
+	public static extern unsafe void DownloadHandlerDestroy(CefStreamDownloadHandler* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bnh(std.gl* p0);
+	public static extern unsafe void PtrVectorClear(std.gl* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bnj(std.fw* p0);
+	public static extern unsafe void CharVectorDestruct(std.fw* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe io* bnv(io* p0, int p1);
+	public static extern unsafe io* StreamReaderRefAssignPointer(io* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bnx(std.jv* p0);
+	public static extern unsafe void StringMapDestroy(std.jv* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -302,122 +302,122 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void bqa();
+	public static extern void PtrVectorXlen();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void bre();
+	public static extern void CharVectorXlen();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.kd._Node* brn(std.jv* p0);
+	public static extern unsafe std.kd._Node* StringMapBuyNode(std.jv* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** bsd(std.fw** p0, std.fw** p1, std.fw** p2);
+	public static extern unsafe std.fw** PtrCopy(std.fw** p0, std.fw** p1, std.fw** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsg(ew* p0, uint p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe void FrameUninitFill(ew* p0, uint p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsh(std.fw** p0, std.fw** p1, std.GuardThree* p2);
+	public static extern unsafe void PtrDestroyRange(std.fw** p0, std.fw** p1, std.GuardThree* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsi(std.fw** p0, uint p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe void PtrUninitFill(std.fw** p0, uint p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** bsq(uint p0, int p1);
+	public static extern unsafe std.fw** PtrAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bsr(sbyte* p0, sbyte* p1, std.bm* p2);
+	public static extern unsafe void CharDestroyRange(sbyte* p0, sbyte* p1, std.bm* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bss(sbyte* p0, uint p1, sbyte* p2, std.bm* p3);
+	public static extern unsafe void CharUninitFill(sbyte* p0, uint p1, sbyte* p2, std.bm* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.kd._Node* bsy(uint p0, int p1);
+	public static extern unsafe std.kd._Node* NodeAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bte(std.ka* p0);
+	public static extern unsafe void StringMapPairDestroy(std.ka* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** btj(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitCopy(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* btp(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitMove(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** btt(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitMove(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* btz(ew* p0, int p1);
+	public static extern unsafe ew* FrameRefAssignPointer(ew* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void buc(std.fw** p0, uint p1, std.fw** p2);
+	public static extern unsafe void PtrFillN(std.fw** p0, uint p1, std.fw** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void buh(sbyte* p0, uint p1, sbyte* p2);
+	public static extern unsafe void CharFillN(sbyte* p0, uint p1, sbyte* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* buk(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bvh(JsExtendHandler* p0);
+	public static extern unsafe void JsExtendHandlerDestroy(JsExtendHandler* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bxb(SchemeHandlerWrapper* p0);
+	public static extern unsafe void SchemeHandlerWrapperDestroy(SchemeHandlerWrapper* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void byv(nh* p0);
+	public static extern unsafe void ExecuteMessageDestroy(nh* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bzi(int p0, c.ne p1, ng* p2);
+	public static extern unsafe void ExecuteMessageInvoke(int p0, c.ne p1, ng* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void bzr(StreamAdapter* p0);
+	public static extern unsafe void StreamAdapterDestroy(StreamAdapter* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -427,22 +427,22 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void cap();
+	public static extern void CefStringVectorXlen();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void cau(bk* p0, bk* p1, std.oo* p2);
+	public static extern unsafe void CefStringDestroyRange(bk* p0, bk* p1, std.oo* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bk* caw(uint p0, int p1);
+	public static extern unsafe bk* CefStringAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void caz(bk* p0);
+	public static extern unsafe void CefStringDestroy(bk* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -459,7 +459,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void cbk();
+	public static extern void InitializeDefaultAppDomain();
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -474,7 +474,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ccj(std._Fac_node* p0);
+	public static extern unsafe void FacNodeDestruct(std._Fac_node* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

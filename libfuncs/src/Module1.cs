@@ -612,7 +612,7 @@ internal partial class Module1
 
 	internal unsafe static void CefRectDestroy(CefRect* a)
 	{
-		apw((bh*)a);
+		RectStructDestroy((bh*)a);
 	}
 
 	internal unsafe static void TimeInit(_cef_time_t* s)
@@ -625,7 +625,7 @@ internal partial class Module1
 
 	internal unsafe static void CefTimeDestroy(CefTime* a)
 	{
-		apy((bi*)a);
+		TimeStructDestroy((bi*)a);
 	}
 
 	internal unsafe static void WindowInfoInit(_cef_window_info_t* s)
@@ -659,7 +659,7 @@ internal partial class Module1
 
 	internal unsafe static void CefWindowInfoDestroy(CefWindowInfo* a)
 	{
-		aqa((bl*)a);
+		WindowInfoStructDestroy((bl*)a);
 	}
 
 	internal unsafe static bh* RectStructCopy(bh* a, bh* s)
@@ -736,12 +736,12 @@ internal partial class Module1
 
 	internal unsafe static void RectStructSet(bh* a, _cef_rect_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
-		apg(source, (_cef_rect_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
+		RectSet(source, (_cef_rect_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
 
 	internal unsafe static void TimeStructSet(bi* a, _cef_time_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
-		apm(source, (_cef_time_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
+		TimeSet(source, (_cef_time_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
 
 	internal unsafe static void WindowInfoStructSet(bl* a, _cef_window_info_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
@@ -1041,7 +1041,7 @@ internal partial class Module1
 	internal unsafe static void BindingHandlerBaseDestroy(BindingHandler* a)
 	{
 		BindingHandlerDestroy((BindingHandler*)((nint)a + 12));
-		aqv((CefBase*)((nint)a + 12));
+		CefBaseDestroy((CefBase*)((nint)a + 12));
 	}
 
 	internal unsafe static void BindingHandlerDestroy(BindingHandler* a)
@@ -1052,12 +1052,12 @@ internal partial class Module1
 	internal unsafe static void V8HandlerBaseDestroy(CefV8Handler* a)
 	{
 		V8HandlerDestroy((CefV8Handler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static bk* CefStringCopy(bk* a, bk* str)
 	{
-		CefStringSet(a, asb(str), asc(str), true);
+		CefStringSet(a, CefStringStr(str), CefStringLength(str), true);
 		return a;
 	}
 
@@ -1108,7 +1108,7 @@ internal partial class Module1
 
 	internal unsafe static dv* V8ValueRefAssign(dv* a, dv* r)
 	{
-		return asl(a, *(int*)r);
+		return V8ValueRefAssignPointer(a, *(int*)r);
 	}
 
 	internal unsafe static BindingData* BindingDataRefGet(eb* a)
@@ -1279,14 +1279,14 @@ internal partial class Module1
 
 	internal unsafe static void SchemeFactoryWrapperBaseDestroy(SchemeHandlerFactoryWrapper* a)
 	{
-		atu((SchemeHandlerFactoryWrapper*)((nint)a + 20));
-		aqv((CefBase*)((nint)a + 20));
+		SchemeFactoryWrapperDestroy((SchemeHandlerFactoryWrapper*)((nint)a + 20));
+		CefBaseDestroy((CefBase*)((nint)a + 20));
 	}
 
 	internal unsafe static void SchemeHandlerFactoryBaseDestroy(CefSchemeHandlerFactory* a)
 	{
 		SchemeHandlerFactoryDestroy((CefSchemeHandlerFactory*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static int CookieVisitorAddRef(CookieVisitor* a)
@@ -1305,14 +1305,14 @@ internal partial class Module1
 
 	internal unsafe static void CookieVisitorBaseDestroy(CookieVisitor* a)
 	{
-		auf((CookieVisitor*)((nint)a + 20));
-		aqv((CefBase*)((nint)a + 20));
+		CookieVisitorDestroy((CookieVisitor*)((nint)a + 20));
+		CefBaseDestroy((CefBase*)((nint)a + 20));
 	}
 
 	internal unsafe static void CefCookieVisitorBaseDestroy(CefCookieVisitor* a)
 	{
 		CefCookieVisitorDestroy((CefCookieVisitor*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static CefCookieManager* CookieManagerRefGet(ez* cptr)
@@ -1456,7 +1456,7 @@ internal partial class Module1
 	{
 		if (*(int*)((nint)a + 8) != 0)
 		{
-			axe(*(int*)((nint)a + 8), (hi*)((nint)a + 12));
+			TaskInvoke(*(int*)((nint)a + 8), (hi*)((nint)a + 12));
 		}
 	}
 
@@ -1474,7 +1474,7 @@ internal partial class Module1
 	{
 		if (*(int*)((nint)a + 8) != 0)
 		{
-			axf(*(int*)((nint)a + 8), (hj*)((nint)a + 12));
+			Task2Invoke(*(int*)((nint)a + 8), (hj*)((nint)a + 12));
 		}
 	}
 
@@ -1494,20 +1494,20 @@ internal partial class Module1
 
 	internal unsafe static void TaskBaseDestroy(hk* a)
 	{
-		awe((hk*)((nint)a + 192));
-		aqv((CefBase*)((nint)a + 192));
+		TaskDestroy((hk*)((nint)a + 192));
+		CefBaseDestroy((CefBase*)((nint)a + 192));
 	}
 
 	internal unsafe static void Task2BaseDestroy(hl* a)
 	{
-		awk((hl*)((nint)a + 44));
-		aqv((CefBase*)((nint)a + 44));
+		Task2Destroy((hl*)((nint)a + 44));
+		CefBaseDestroy((CefBase*)((nint)a + 44));
 	}
 
 	internal unsafe static void CefTaskBaseDestroy(CefTask* a)
 	{
 		CefTaskDestroy((CefTask*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static er* CookieStructCopy(er* a, er* s)
@@ -1524,7 +1524,7 @@ internal partial class Module1
 
 	internal unsafe static void CookieStructSet(er* a, _cef_cookie_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
-		atk(source, (_cef_cookie_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
+		CookieSet(source, (_cef_cookie_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
 
 	/// <summary>
@@ -1607,42 +1607,42 @@ internal partial class Module1
 
 	internal unsafe static void DisplayOnNavStateChange(CefDisplayHandler* a, ev* browser, [MarshalAs(UnmanagedType.U1)] bool canGoBack, [MarshalAs(UnmanagedType.U1)] bool canGoForward)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void DisplayOnTitleChange(CefDisplayHandler* a, ev* browser, bk* title)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void DisplayOnStatusMessage(CefDisplayHandler* a, ev* browser, bk* value, cef_handler_statustype_t type)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void FocusOnTakeFocus(CefFocusHandler* a, ev* browser, [MarshalAs(UnmanagedType.U1)] bool next)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void LifeSpanOnAfterCreated(CefLifeSpanHandler* a, ev* browser)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void LifeSpanOnBeforeClose(CefLifeSpanHandler* a, ev* browser)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void MenuGetMenuLabel(CefMenuHandler* a, ev* browser, cef_menu_id_t menuId, bk* label)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static void RequestOnResourceRedirect(CefRequestHandler* a, ev* browser, bk* old_url, bk* new_url)
 	{
-		bdx(browser);
+		BrowserRefDestroy(browser);
 	}
 
 	internal unsafe static int RSEventListenerAddRef(RSEventListener* a)
@@ -1671,8 +1671,8 @@ internal partial class Module1
 
 	internal unsafe static void DOMVisitorBaseDestroy(DOMVisitor* a)
 	{
-		bba((DOMVisitor*)((nint)a + 140));
-		aqv((CefBase*)((nint)a + 140));
+		DOMVisitorDestroy((DOMVisitor*)((nint)a + 140));
+		CefBaseDestroy((CefBase*)((nint)a + 140));
 	}
 
 	internal unsafe static void CefDOMEventListenerDestroy(CefDOMEventListener* a)
@@ -1682,13 +1682,13 @@ internal partial class Module1
 	internal unsafe static void CefDOMVisitorBaseDestroy(CefDOMVisitor* a)
 	{
 		CefDOMVisitorDestroy((CefDOMVisitor*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void RSEventListenerBaseDestroy(RSEventListener* a)
 	{
 		RSEventListenerDestroy((RSEventListener*)((nint)a + 16));
-		aqv((CefBase*)((nint)a + 16));
+		CefBaseDestroy((CefBase*)((nint)a + 16));
 	}
 
 	internal unsafe static void RSEventListenerDestroy(RSEventListener* a)
@@ -1699,7 +1699,7 @@ internal partial class Module1
 	internal unsafe static void CefDOMEventListenerBaseDestroy(CefDOMEventListener* a)
 	{
 		CefDOMEventListenerDestroy((CefDOMEventListener*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static HWND__* ClientAdapterGetHwnd(ClientAdapter* a)
@@ -1765,68 +1765,68 @@ internal partial class Module1
 
 	internal unsafe static void ClientAdapterBaseDestroy(ClientAdapter* a)
 	{
-		bbh((ClientAdapter*)((nint)a + 184));
-		aqv((CefBase*)((nint)a + 184));
+		ClientAdapterDestroy((ClientAdapter*)((nint)a + 184));
+		CefBaseDestroy((CefBase*)((nint)a + 184));
 	}
 
 	internal unsafe static void CefClientBaseDestroy(CefClient* a)
 	{
 		CefClientDestroy((CefClient*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefLifeSpanHandlerBaseDestroy(CefLifeSpanHandler* a)
 	{
 		CefLifeSpanHandlerDestroy((CefLifeSpanHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefLoadHandlerBaseDestroy(CefLoadHandler* a)
 	{
 		CefLoadHandlerDestroy((CefLoadHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefRequestHandlerBaseDestroy(CefRequestHandler* a)
 	{
 		CefRequestHandlerDestroy((CefRequestHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefDisplayHandlerBaseDestroy(CefDisplayHandler* a)
 	{
 		CefDisplayHandlerDestroy((CefDisplayHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefV8ContextHandlerBaseDestroy(CefV8ContextHandler* a)
 	{
 		CefV8ContextHandlerDestroy((CefV8ContextHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefMenuHandlerBaseDestroy(CefMenuHandler* a)
 	{
 		CefMenuHandlerDestroy((CefMenuHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefFocusHandlerBaseDestroy(CefFocusHandler* a)
 	{
 		CefFocusHandlerDestroy((CefFocusHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefKeyboardHandlerBaseDestroy(CefKeyboardHandler* a)
 	{
 		CefKeyboardHandlerDestroy((CefKeyboardHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefJSDialogHandlerBaseDestroy(CefJSDialogHandler* a)
 	{
 		CefJSDialogHandlerDestroy((CefJSDialogHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static int ScriptCoreAddRef(ScriptCore* a)
@@ -1858,7 +1858,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* ScriptCoreDelete(ScriptCore* a, uint b)
 	{
-		bds(a);
+		ScriptCoreDestruct(a);
 		if ((b & 1) != 0)
 		{
 			delete(a);
@@ -1884,7 +1884,7 @@ internal partial class Module1
 
 	internal unsafe static ev* BrowserRefAssign(ev* a, ev* r)
 	{
-		ev* pResult = bea(a, *(int*)r);
+		ev* pResult = BrowserRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
@@ -1998,7 +1998,7 @@ internal partial class Module1
 	/// <summary>
 	/// Zeroes all three pointers first, so a zero request or a refused size leaves a valid empty
 	/// vector. A zero capacity returns false with nothing allocated. A request over
-	/// FrameVectorMaxSize takes the bhg path instead of allocating.
+	/// FrameVectorMaxSize takes the FrameVectorXlen path instead of allocating.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool FrameVectorBuy(std.gj* a, uint _Capacity)
@@ -2015,7 +2015,7 @@ internal partial class Module1
 		{
 			if (FrameVectorMaxSize(a) < _Capacity)
 			{
-				bhg();
+				FrameVectorXlen();
 			}
 			else
 			{
@@ -2089,7 +2089,7 @@ internal partial class Module1
 		{
 			if (CallEventVectorMaxSize(a) < _Capacity)
 			{
-				bhp();
+				CallEventVectorXlen();
 			}
 			else
 			{
@@ -2116,7 +2116,7 @@ internal partial class Module1
 
 	internal unsafe static CallEvent** CallEventVectorFill(std.gk* a, CallEvent** _Ptr, uint _Count, CallEvent** _Val)
 	{
-		bim(_Ptr, _Count, _Val, (std.GuardTwo*)((nint)a + 8));
+		CallEventUninitFill(_Ptr, _Count, _Val, (std.GuardTwo*)((nint)a + 8));
 		return (CallEvent**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
@@ -2137,7 +2137,7 @@ internal partial class Module1
 
 	internal unsafe static void FrameVectorDestroyRange(std.gj* a, ew* _First, ew* _Last)
 	{
-		bin(_First, _Last, (std.GuardOne*)((nint)a + 8));
+		FrameDestroyRange(_First, _Last, (std.GuardOne*)((nint)a + 8));
 	}
 
 	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, ew* _Ptr, uint __unnamed001)
@@ -2147,7 +2147,7 @@ internal partial class Module1
 
 	internal unsafe static ew* GuardOneAllocate(std.GuardOne* a, uint _Count)
 	{
-		return bip(_Count, 0);
+		return FrameAllocate(_Count, 0);
 	}
 
 	internal unsafe static void AuxAllocatorDeallocate(std.hf* a, std._Aux_cont* _Ptr, uint __unnamed001)
@@ -2168,7 +2168,7 @@ internal partial class Module1
 
 	internal unsafe static void CallEventVectorDestroyRange(std.gk* a, CallEvent** _First, CallEvent** _Last)
 	{
-		biq(_First, _Last, (std.GuardTwo*)((nint)a + 8));
+		CallEventDestroyRange(_First, _Last, (std.GuardTwo*)((nint)a + 8));
 	}
 
 	internal unsafe static void GuardTwoDeallocate(std.GuardTwo* a, CallEvent** _Ptr, uint __unnamed001)
@@ -2178,7 +2178,7 @@ internal partial class Module1
 
 	internal unsafe static CallEvent** GuardTwoAllocate(std.GuardTwo* a, uint _Count)
 	{
-		return biv(_Count, 0);
+		return CallEventAllocate(_Count, 0);
 	}
 
 	/// <summary>
@@ -2208,7 +2208,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)))
+		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -2281,7 +2281,7 @@ internal partial class Module1
 
 	internal unsafe static std._Aux_cont* AuxAllocatorAllocate(std.hf* a, uint _Count)
 	{
-		return biw(_Count, 0);
+		return AuxContAllocate(_Count, 0);
 	}
 
 	internal unsafe static uint GuardTwoMaxSize(std.GuardTwo* a)
@@ -2309,7 +2309,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 12)))
+		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 12)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -2353,7 +2353,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 12)))
+		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 12)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -2363,7 +2363,7 @@ internal partial class Module1
 
 	internal unsafe static ew* FrameVectorUcopy(std.gj* a, std.iy _First, std.iy _Last, ew* _Ptr)
 	{
-		return bix(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
+		return FrameUninitCopy(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
 
 	internal unsafe static std.hf* AuxAllocatorFromGuardOne(std.hf* a, std.GuardOne* b)
@@ -2373,7 +2373,7 @@ internal partial class Module1
 
 	internal unsafe static CallEvent** CallEventVectorUmove(std.gk* a, CallEvent** _First, CallEvent** _Last, CallEvent** _Ptr)
 	{
-		return bjb(_First, _Last, _Ptr, (std.GuardTwo*)((nint)a + 8));
+		return CallEventUninitMove(_First, _Last, _Ptr, (std.GuardTwo*)((nint)a + 8));
 	}
 
 	internal static unsafe std.hf* AuxAllocatorFromGuardTwo(std.hf* a, std.GuardTwo* b)
@@ -2389,7 +2389,7 @@ internal partial class Module1
 
 	internal unsafe static void CallEventUninitFill(CallEvent** _First, uint _Count, CallEvent** _Val, std.GuardTwo* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		bjl(_First, _Count, _Val);
+		CallEventFillN(_First, _Count, _Val);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag FramePtrCategory(ew** a, ew** b)
@@ -2461,7 +2461,7 @@ internal partial class Module1
 
 	internal unsafe static CallEvent** CallEventUmoveUndefined(CallEvent** _First, CallEvent** _Last, CallEvent** _Dest, std.GuardTwo* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		return bju(_First, _Last, _Dest, _Al);
+		return CallEventUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
 	internal unsafe static CallEvent** CallEventCheckedBase(CallEvent*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
@@ -2496,7 +2496,7 @@ internal partial class Module1
 
 	internal unsafe static void* FrameRefDelete(ew* a, uint b)
 	{
-		bec(a);
+		FrameRefDestruct(a);
 		if ((b & 1) != 0)
 		{
 			delete(a);
@@ -2506,7 +2506,7 @@ internal partial class Module1
 
 	internal unsafe static void GuardOneConstruct(std.GuardOne* a, ew* _Ptr, ew* _Val)
 	{
-		bjv(_Ptr, _Val);
+		FrameRefConstruct(_Ptr, _Val);
 	}
 
 	internal unsafe static ew* FrameCheckedBaseTagged(std.iy* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
@@ -2629,7 +2629,7 @@ internal partial class Module1
 
 	internal unsafe static void* CharVectorDelete(std.fw* a, uint b)
 	{
-		bnj(a);
+		CharVectorDestruct(a);
 		if ((b & 1) != 0)
 		{
 			delete(a);
@@ -2639,14 +2639,14 @@ internal partial class Module1
 
 	internal unsafe static void DownloadHandlerBaseDestroy(CefStreamDownloadHandler* a)
 	{
-		blb((CefStreamDownloadHandler*)((nint)a + 116));
-		aqv((CefBase*)((nint)a + 116));
+		DownloadHandlerDestroy((CefStreamDownloadHandler*)((nint)a + 116));
+		CefBaseDestroy((CefBase*)((nint)a + 116));
 	}
 
 	internal unsafe static void CefDownloadHandlerBaseDestroy(CefDownloadHandler* a)
 	{
 		CefDownloadHandlerDestroy((CefDownloadHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static int StreamAdapterAddRef(StreamAdapter* a)
@@ -2665,19 +2665,19 @@ internal partial class Module1
 
 	internal unsafe static void StreamAdapterBaseDestroy(StreamAdapter* a)
 	{
-		bzr((StreamAdapter*)((nint)a + 48));
-		aqv((CefBase*)((nint)a + 48));
+		StreamAdapterDestroy((StreamAdapter*)((nint)a + 48));
+		CefBaseDestroy((CefBase*)((nint)a + 48));
 	}
 
 	internal unsafe static void CefReadHandlerBaseDestroy(CefReadHandler* a)
 	{
 		CefReadHandlerDestroy((CefReadHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	internal unsafe static void StringMapValDestroy(std.jy* a)
 	{
-		bnx((std.jv*)a);
+		StringMapDestroy((std.jv*)a);
 	}
 
 	internal unsafe static CefResponse* ResponseRefGet(ey* cptr)
@@ -2748,14 +2748,14 @@ internal partial class Module1
 			// An empty source empties this vector and keeps nothing from it.
 			if (PtrVectorSize(_Right) == 0u)
 			{
-				bnh(a);
+				PtrVectorClear(a);
 			}
 			else if (PtrVectorSize(_Right) <= PtrVectorSize(a))
 			{
 				// The source fits in the current size. Its elements are copied over the front,
 				// then the surplus tail from the returned position up to the old end is destroyed.
 				// Example: sizes 2 and 5 give 2 copied and 3 destroyed.
-				std.fw** last = bsd(*(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
+				std.fw** last = PtrCopy(*(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
 				PtrVectorDestroyRange(a, last, *(std.fw***)((nint)a + 16));
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12) + (int)PtrVectorSize(_Right) * 4;
 			}
@@ -2766,7 +2766,7 @@ internal partial class Module1
 				// slots. Example: a with size 2, capacity 4, and a source of 3 gives 2 copied and
 				// 1 constructed.
 				std.fw** ptr = (std.fw**)(*(int*)((nint)_Right + 12) + (int)(PtrVectorSize(a) * 4u));
-				bsd(*(std.fw***)((nint)_Right + 12), ptr, *(std.fw***)((nint)a + 12));
+				PtrCopy(*(std.fw***)((nint)_Right + 12), ptr, *(std.fw***)((nint)a + 12));
 				*(std.fw***)((nint)a + 16) = PtrVectorUcopy(a, ptr, *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 16));
 			}
 			else
@@ -2847,7 +2847,7 @@ internal partial class Module1
 
 	internal unsafe static io* StreamReaderRefAssign(io* a, io* r)
 	{
-		io* pResult = bnv(a, *(int*)r);
+		io* pResult = StreamReaderRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
@@ -2955,7 +2955,7 @@ internal partial class Module1
 
 	internal unsafe static ew* FrameVectorFill(std.gj* a, ew* _Ptr, uint _Count, ew* _Val)
 	{
-		bsg(_Ptr, _Count, _Val, (std.GuardOne*)((nint)a + 8));
+		FrameUninitFill(_Ptr, _Count, _Val, (std.GuardOne*)((nint)a + 8));
 		return (ew*)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
@@ -2993,7 +2993,7 @@ internal partial class Module1
 		{
 			if (PtrVectorMaxSize(a) < _Capacity)
 			{
-				bqa();
+				PtrVectorXlen();
 			}
 			else
 			{
@@ -3008,7 +3008,7 @@ internal partial class Module1
 
 	internal unsafe static void PtrVectorDestroyRange(std.gl* a, std.fw** _First, std.fw** _Last)
 	{
-		bsh(_First, _Last, (std.GuardThree*)((nint)a + 8));
+		PtrDestroyRange(_First, _Last, (std.GuardThree*)((nint)a + 8));
 	}
 
 	internal unsafe static void PtrVectorTidy(std.gl* a)
@@ -3025,7 +3025,7 @@ internal partial class Module1
 
 	internal unsafe static std.fw** PtrVectorFill(std.gl* a, std.fw** _Ptr, uint _Count, std.fw** _Val)
 	{
-		bsi(_Ptr, _Count, _Val, (std.GuardThree*)((nint)a + 8));
+		PtrUninitFill(_Ptr, _Count, _Val, (std.GuardThree*)((nint)a + 8));
 		return (std.fw**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
@@ -3063,7 +3063,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)))
+		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -3077,7 +3077,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)))
+		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -3144,7 +3144,7 @@ internal partial class Module1
 
 	internal unsafe static std.fw** GuardThreeAllocate(std.GuardThree* a, uint _Count)
 	{
-		return bsq(_Count, 0);
+		return PtrAllocate(_Count, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3162,7 +3162,7 @@ internal partial class Module1
 		{
 			if (CharVectorMaxSize(a) < _Capacity)
 			{
-				bre();
+				CharVectorXlen();
 			}
 			else
 			{
@@ -3177,12 +3177,12 @@ internal partial class Module1
 
 	internal unsafe static void CharVectorDestroyRange(std.fw* a, sbyte* _First, sbyte* _Last)
 	{
-		bsr(_First, _Last, (std.bm*)((nint)a + 8));
+		CharDestroyRange(_First, _Last, (std.bm*)((nint)a + 8));
 	}
 
 	internal unsafe static sbyte* CharVectorFill(std.fw* a, sbyte* _Ptr, uint _Count, sbyte* _Val)
 	{
-		bss(_Ptr, _Count, _Val, (std.bm*)((nint)a + 8));
+		CharUninitFill(_Ptr, _Count, _Val, (std.bm*)((nint)a + 8));
 		return (sbyte*)((nint)_Ptr + (int)_Count);
 	}
 
@@ -3233,7 +3233,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void StringMapInit(std.jv* a)
 	{
-		*(std.kd._Node**)((nint)a + 24) = brn(a);
+		*(std.kd._Node**)((nint)a + 24) = StringMapBuyNode(a);
 		*TreeIsNil(*(std.kd._Node**)((nint)a + 24)) = 1;
 		*StringMapRoot(a) = *(std.kd._Node**)((nint)a + 24);
 		*StringMapLeftmost(a) = *(std.kd._Node**)((nint)a + 24);
@@ -3276,7 +3276,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		// The header stands for end(), so reading through it is refused.
-		if (*(int*)((nint)a + 4) == *(int*)((nint)ayb((std._Iterator_base_aux*)a) + 24))
+		if (*(int*)((nint)a + 4) == *(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 24))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -3342,7 +3342,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)))
+		if ((uint)(*(int*)((nint)a + 4)) >= (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -3463,7 +3463,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)ayb((std._Iterator_base_aux*)a) + 12)))
+		if ((uint)(*(int*)((nint)a + 4) + _Off * 4) > (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 16)) || (uint)(*(int*)((nint)a + 4) + _Off * 4) < (uint)(*(int*)((nint)IteratorBaseContainer((std._Iterator_base_aux*)a) + 12)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -3561,7 +3561,7 @@ internal partial class Module1
 
 	internal unsafe static std.kd._Node* NodeAllocate(std.kn* a, uint _Count)
 	{
-		return bsy(_Count, 0);
+		return NodeAllocate(_Count, 0);
 	}
 
 	internal unsafe static void NodeDestroy(std.kn* a, std.kd._Node* _Ptr)
@@ -3581,17 +3581,17 @@ internal partial class Module1
 
 	internal unsafe static std.fw** PtrVectorUcopy(std.gl* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
-		return btj(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
+		return PtrUninitCopy(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
 
 	internal unsafe static ew* FrameVectorUmove(std.gj* a, ew* _First, ew* _Last, ew* _Ptr)
 	{
-		return btp(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
+		return FrameUninitMove(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
 
 	internal unsafe static std.fw** PtrVectorUmove(std.gl* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
-		return btt(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
+		return PtrUninitMove(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
 
 	internal static unsafe std.hf* AuxAllocatorFromGuardThree(std.hf* a, std.GuardThree* b)
@@ -3663,7 +3663,7 @@ internal partial class Module1
 
 	internal unsafe static void NodeDestruct(std.kd._Node* a)
 	{
-		bte((std.ka*)((nint)a + 12));
+		StringMapPairDestroy((std.ka*)((nint)a + 12));
 	}
 
 	internal unsafe static std.fw** PtrCheckedBase(std.fw*** _It)
@@ -3709,7 +3709,7 @@ internal partial class Module1
 
 	internal unsafe static void PtrUninitFill(std.fw** _First, uint _Count, std.fw** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		buc(_First, _Count, _Val);
+		PtrFillN(_First, _Count, _Val);
 	}
 
 	internal unsafe static void FrameRefFill(ew* _First, ew* _Last, ew* _Val)
@@ -3754,12 +3754,12 @@ internal partial class Module1
 
 	internal unsafe static void CharUninitFill(sbyte* _First, uint _Count, sbyte* _Val, std.bm* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		buh(_First, _Count, _Val);
+		CharFillN(_First, _Count, _Val);
 	}
 
 	internal unsafe static ew* FrameRefAssign(ew* a, ew* r)
 	{
-		ew* pResult = btz(a, *(int*)r);
+		ew* pResult = FrameRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
@@ -3797,12 +3797,12 @@ internal partial class Module1
 
 	internal unsafe static ew* FrameRefUmove(ew* _First, ew* _Last, ew* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		return buk(_First, _Last, _Dest, _Al);
+		return FrameUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
 	internal unsafe static std.fw** PtrUmove(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		return btj(_First, _Last, _Dest, _Al);
+		return PtrUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
 	internal unsafe static std.fw** PtrCopyBackward(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -3895,8 +3895,8 @@ internal partial class Module1
 
 	internal unsafe static void JsExtendHandlerBaseDestroy(JsExtendHandler* a)
 	{
-		bvh((JsExtendHandler*)((nint)a + 20));
-		aqv((CefBase*)((nint)a + 20));
+		JsExtendHandlerDestroy((JsExtendHandler*)((nint)a + 20));
+		CefBaseDestroy((CefBase*)((nint)a + 20));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3906,22 +3906,22 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// An operand for which bhd holds sorts before any other, and two such operands are equal. Only
-	/// when both sides fail bhd is the UTF-16 text compared. StringLess uses this, so it sets the
+	/// An empty operand sorts before any other, and two such operands are equal. Only
+	/// when both sides hold text is the UTF-16 text compared. StringLess uses this, so it sets the
 	/// map's key order.
 	/// </summary>
 	internal unsafe static int CefStringCompare(bk* a, bk* str)
 	{
 		int result;
-		if (bhd(a) && bhd(str))
+		if (CefStringIsEmpty(a) && CefStringIsEmpty(str))
 		{
 			result = 0;
 		}
-		else if (bhd(a))
+		else if (CefStringIsEmpty(a))
 		{
 			result = -1;
 		}
-		else if (bhd(str))
+		else if (CefStringIsEmpty(str))
 		{
 			result = 1;
 		}
@@ -4084,14 +4084,14 @@ internal partial class Module1
 
 	internal unsafe static void SchemeHandlerWrapperBaseDestroy(SchemeHandlerWrapper* a)
 	{
-		bxb((SchemeHandlerWrapper*)((nint)a + 64));
-		aqv((CefBase*)((nint)a + 64));
+		SchemeHandlerWrapperDestroy((SchemeHandlerWrapper*)((nint)a + 64));
+		CefBaseDestroy((CefBase*)((nint)a + 64));
 	}
 
 	internal unsafe static void CefSchemeHandlerBaseDestroy(CefSchemeHandler* a)
 	{
 		CefSchemeHandlerDestroy((CefSchemeHandler*)((nint)a + 8));
-		aqv((CefBase*)((nint)a + 8));
+		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
 	/// <summary>
@@ -4279,7 +4279,7 @@ internal partial class Module1
 	{
 		if (*(int*)((nint)a + 8) != 0)
 		{
-			bzi(*(int*)((nint)a + 8), *(c.ne*)((nint)a + 12), (ng*)((nint)a + 16));
+			ExecuteMessageInvoke(*(int*)((nint)a + 8), *(c.ne*)((nint)a + 12), (ng*)((nint)a + 16));
 		}
 	}
 
@@ -4295,8 +4295,8 @@ internal partial class Module1
 
 	internal unsafe static void ExecuteMessageBaseDestroy(nh* a)
 	{
-		byv((nh*)((nint)a + 44));
-		aqv((CefBase*)((nint)a + 44));
+		ExecuteMessageDestroy((nh*)((nint)a + 44));
+		CefBaseDestroy((CefBase*)((nint)a + 44));
 	}
 
 	internal static unsafe ni* ScriptCoreTraitsInit(ni* a)
@@ -4406,7 +4406,7 @@ internal partial class Module1
 
 	internal unsafe static string ToManagedString(bk* cefStr)
 	{
-		return new string(asb(cefStr));
+		return new string(CefStringStr(cefStr));
 	}
 
 	internal unsafe static string StdStringToManaged(std.af* s)
@@ -4458,7 +4458,7 @@ internal partial class Module1
 		{
 			if (CefStringVectorMaxSize(a) < _Capacity)
 			{
-				cap();
+				CefStringVectorXlen();
 			}
 			else
 			{
@@ -4501,7 +4501,7 @@ internal partial class Module1
 
 	internal unsafe static void CefStringVectorDestroyRange(std.om* a, bk* _First, bk* _Last)
 	{
-		cau(_First, _Last, (std.oo*)((nint)a + 8));
+		CefStringDestroyRange(_First, _Last, (std.oo*)((nint)a + 8));
 	}
 
 	internal unsafe static void CefStringAllocatorDeallocate(std.oo* a, bk* _Ptr, uint __unnamed001)
@@ -4511,7 +4511,7 @@ internal partial class Module1
 
 	internal unsafe static bk* CefStringAllocatorAllocate(std.oo* a, uint _Count)
 	{
-		return caw(_Count, 0);
+		return CefStringAllocate(_Count, 0);
 	}
 
 	/// <summary>
@@ -4555,7 +4555,7 @@ internal partial class Module1
 
 	internal unsafe static void CefStringAllocatorDestroy(std.oo* a, bk* _Ptr)
 	{
-		caz(_Ptr);
+		CefStringDestroy(_Ptr);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -4613,13 +4613,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsStartupPending()
 	{
-		return (cbg() && !anp) || (cbh() && !anr && __native_startup_state == __enative_startup_state.__uninitialized);
+		return (cbg() && !perProcessInitialized) || (cbh() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsInitialized()
 	{
-		return anq;
+		return initialized;
 	}
 
 	internal static void ResetAppExitRegistered()
@@ -4660,7 +4660,7 @@ internal partial class Module1
 	internal unsafe static void ReportDefaultAppDomainFailure(CefBridge.LanguageSupport* a)
 	{
 		StringRootAssign((gi*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		cbk();
+		InitializeDefaultAppDomain();
 	}
 
 	[DebuggerStepThrough]
@@ -4676,21 +4676,21 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Runs the exit callback first, then clears the state flags. _cexit runs only when aoa is set,
+	/// Runs the exit callback first, then clears the state flags. _cexit runs only when nativeStartedByModule is set,
 	/// and the startup state then returns to uninitialized so that a later load starts from the
 	/// beginning.
 	/// </summary>
 	internal unsafe static int OnProcessExit(void* cookie)
 	{
 		_exit_callback();
-		anp = false;
-		if (aoa)
+		perProcessInitialized = false;
+		if (nativeStartedByModule)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			aoa = false;
+			nativeStartedByModule = false;
 		}
-		anr = false;
+		nativeInitialized = false;
 		return 0;
 	}
 
@@ -4704,7 +4704,7 @@ internal partial class Module1
 		{
 			// The count is decremented before the callback, and only the caller that brought it to
 			// 0 goes on to ccb.
-			bool num = Interlocked.Decrement(ref ans) == 0;
+			bool num = Interlocked.Decrement(ref moduleLoadCount) == 0;
 			_app_exit_callback();
 			if (num)
 			{
@@ -4723,7 +4723,7 @@ internal partial class Module1
 	{
 		try
 		{
-			bool last = Interlocked.Decrement(ref ans) == 0;
+			bool last = Interlocked.Decrement(ref moduleLoadCount) == 0;
 			RunAppExitCallback();
 			if (last)
 			{
@@ -4763,7 +4763,7 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref ans);
+				Interlocked.Increment(ref moduleLoadCount);
 				flag = true;
 			}
 			cby(a);
@@ -4837,12 +4837,12 @@ internal partial class Module1
 				LockitEnter(num);
 				flag = true;
 			}
-			while (aog != null)
+			while (facetListHead != null)
 			{
 				// The head is popped before the node is deleted, so the list never points at a
 				// freed node.
-				std._Fac_node* node = aog;
-				aog = *(std._Fac_node**)aog;
+				std._Fac_node* node = facetListHead;
+				facetListHead = *(std._Fac_node**)facetListHead;
 				FacNodeDelete(node, 1u);
 			}
 		}
@@ -4857,7 +4857,7 @@ internal partial class Module1
 
 	internal unsafe static void* FacNodeDelete(std._Fac_node* a, uint b)
 	{
-		ccj(a);
+		FacNodeDestruct(a);
 		if ((b & 1) != 0)
 		{
 			delete(a);
@@ -4871,7 +4871,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FacetRegister(std.locale.facet* a)
 	{
-		if (aog == null)
+		if (facetListHead == null)
 		{
 			_AtModuleExit_m(&_Fac_tidy_m);
 		}
@@ -4882,7 +4882,7 @@ internal partial class Module1
 		{
 			if (node != null)
 			{
-				*(std._Fac_node**)node = aog;
+				*(std._Fac_node**)node = facetListHead;
 				*(std.locale.facet**)((nint)node + 4) = a;
 				head = node;
 				flag = true;
@@ -4900,7 +4900,7 @@ internal partial class Module1
 				delete(node);
 			}
 		}
-		aog = head;
+		facetListHead = head;
 	}
 
 	[SpecialName]
@@ -5036,9 +5036,9 @@ internal partial class Module1
 		if (InitThreadDataIfNeeded() == flag)
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			aoi = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-			aoj = aoi;
-			aoh = 32u;
+			__onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size_m = 32u;
 			result = 1;
 		}
 		return result;
