@@ -71,17 +71,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void RectStructDestroy(bh* p0);
+	public static extern unsafe void RectStructDestroy(RectStruct* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void TimeStructDestroy(bi* p0);
+	public static extern unsafe void TimeStructDestroy(TimeStruct* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void WindowInfoStructDestroy(bl* p0);
+	public static extern unsafe void WindowInfoStructDestroy(WindowInfoStruct* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -91,17 +91,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe char* CefStringStr(bk* p0);
+	public static extern unsafe char* CefStringStr(CefString* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint CefStringLength(bk* p0);
+	public static extern unsafe uint CefStringLength(CefString* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueRefAssignPointer(dv* p0, int p1);
+	public static extern unsafe V8ValueRef* V8ValueRefAssignPointer(V8ValueRef* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -161,17 +161,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void BrowserRefDestroy(ev* p0);
+	public static extern unsafe void BrowserRefDestroy(BrowserRef* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ev* BrowserRefAssignPointer(ev* p0, int p1);
+	public static extern unsafe BrowserRef* BrowserRefAssignPointer(BrowserRef* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameRefDestruct(ew* p0);
+	public static extern unsafe void FrameRefDestruct(FrameRef* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -187,7 +187,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CefStringIsEmpty(bk* p0);
+	public static extern unsafe bool CefStringIsEmpty(CefString* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -207,12 +207,12 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameDestroyRange(ew* p0, ew* p1, std.GuardOne* p2);
+	public static extern unsafe void FrameDestroyRange(FrameRef* p0, FrameRef* p1, std.GuardOne* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameAllocate(uint p0, int p1);
+	public static extern unsafe FrameRef* FrameAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -232,7 +232,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitCopy(std.iy p0, std.iy p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe FrameRef* FrameUninitCopy(std.FrameConstIterator p0, std.FrameConstIterator p1, FrameRef* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -252,7 +252,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameRefConstruct(ew* p0, ew* p1);
+	public static extern unsafe void FrameRefConstruct(FrameRef* p0, FrameRef* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -262,17 +262,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrVectorClear(std.gl* p0);
+	public static extern unsafe void PtrVectorClear(std.PtrVector* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CharVectorDestruct(std.fw* p0);
+	public static extern unsafe void CharVectorDestruct(std.CharVector* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe io* StreamReaderRefAssignPointer(io* p0, int p1);
+	public static extern unsafe StreamReaderRef* StreamReaderRefAssignPointer(StreamReaderRef* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -317,37 +317,37 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrCopy(std.fw** p0, std.fw** p1, std.fw** p2);
+	public static extern unsafe std.CharVector** PtrCopy(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameUninitFill(ew* p0, uint p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe void FrameUninitFill(FrameRef* p0, uint p1, FrameRef* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrDestroyRange(std.fw** p0, std.fw** p1, std.GuardThree* p2);
+	public static extern unsafe void PtrDestroyRange(std.CharVector** p0, std.CharVector** p1, std.GuardThree* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrUninitFill(std.fw** p0, uint p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe void PtrUninitFill(std.CharVector** p0, uint p1, std.CharVector** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrAllocate(uint p0, int p1);
+	public static extern unsafe std.CharVector** PtrAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CharDestroyRange(sbyte* p0, sbyte* p1, std.bm* p2);
+	public static extern unsafe void CharDestroyRange(sbyte* p0, sbyte* p1, std.CharAllocator* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CharUninitFill(sbyte* p0, uint p1, sbyte* p2, std.bm* p3);
+	public static extern unsafe void CharUninitFill(sbyte* p0, uint p1, sbyte* p2, std.CharAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -357,32 +357,32 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void StringMapPairDestroy(std.ka* p0);
+	public static extern unsafe void StringMapPairDestroy(std.StringMapPair* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrUninitCopy(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.CharVector** PtrUninitCopy(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitMove(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe FrameRef* FrameUninitMove(FrameRef* p0, FrameRef* p1, FrameRef* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrUninitMove(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.CharVector** PtrUninitMove(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameRefAssignPointer(ew* p0, int p1);
+	public static extern unsafe FrameRef* FrameRefAssignPointer(FrameRef* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrFillN(std.fw** p0, uint p1, std.fw** p2);
+	public static extern unsafe void PtrFillN(std.CharVector** p0, uint p1, std.CharVector** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -392,7 +392,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitCopy(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe FrameRef* FrameUninitCopy(FrameRef* p0, FrameRef* p1, FrameRef* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -407,7 +407,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void ExecuteMessageDestroy(nh* p0);
+	public static extern unsafe void ExecuteMessageDestroy(ExecuteMessage* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -432,17 +432,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CefStringDestroyRange(bk* p0, bk* p1, std.oo* p2);
+	public static extern unsafe void CefStringDestroyRange(CefString* p0, CefString* p1, std.CefStringAllocator* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe bk* CefStringAllocate(uint p0, int p1);
+	public static extern unsafe CefString* CefStringAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CefStringDestroy(bk* p0);
+	public static extern unsafe void CefStringDestroy(CefString* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

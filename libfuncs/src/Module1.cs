@@ -55,17 +55,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringConstruct(std.af* p0, std.af* p1);
+	public static extern unsafe std.@string* StdStringConstruct(std.@string* p0, std.@string* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void StdStringDestroy(std.af* p0);
+	public static extern unsafe void StdStringDestroy(std.@string* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe sbyte* StdStringCStr(std.af* p0);
+	public static extern unsafe sbyte* StdStringCStr(std.@string* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -110,18 +110,18 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringConstruct(std.af* p0, sbyte* p1);
+	public static extern unsafe std.@string* StdStringConstruct(std.@string* p0, sbyte* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint StdStringSize(std.af* p0);
+	public static extern unsafe uint StdStringSize(std.@string* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool StdStringEmpty(std.af* p0);
+	public static extern unsafe bool StdStringEmpty(std.@string* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -135,11 +135,11 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateObject(dv* p0, dx* p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateObject(V8ValueRef* p0, dx* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateFunction(dv* p0, bk* p1, dz* p2);
+	public static extern unsafe V8ValueRef* V8ValueCreateFunction(V8ValueRef* p0, CefString* p1, V8HandlerRef* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -159,12 +159,12 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CefRegisterSchemeHandlerFactory(bk* p0, bk* p1, fq* p2);
+	public static extern unsafe bool CefRegisterSchemeHandlerFactory(CefString* p0, CefString* p1, SchemeHandlerFactoryRef* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CefRegisterCustomScheme(bk* p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+	public static extern unsafe bool CefRegisterCustomScheme(CefString* p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -173,7 +173,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ez* GetGlobalCookieManager(ez* p0);
+	public static extern unsafe CookieManagerRef* GetGlobalCookieManager(CookieManagerRef* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -203,7 +203,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CefInitialize(ep* p0, fp* p1);
+	public static extern unsafe bool CefInitialize(SettingsStruct* p0, fp* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -231,32 +231,32 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringConstruct(std.af* p0);
+	public static extern unsafe std.@string* StdStringConstruct(std.@string* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringConstruct(std.af* p0, sbyte* p1, uint p2);
+	public static extern unsafe std.@string* StdStringConstruct(std.@string* p0, sbyte* p1, uint p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringAssign(std.af* p0, std.af* p1);
+	public static extern unsafe std.@string* StdStringAssign(std.@string* p0, std.@string* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.af* StdStringAssign(std.af* p0, sbyte* p1);
+	public static extern unsafe std.@string* StdStringAssign(std.@string* p0, sbyte* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe sbyte* StdStringAt(std.af* p0, uint p1);
+	public static extern unsafe sbyte* StdStringAt(std.@string* p0, uint p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void StdStringReserve(std.af* p0, uint p1);
+	public static extern unsafe void StdStringReserve(std.@string* p0, uint p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -321,7 +321,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CreateBrowser(CefWindowInfo* p0, SmartIndex* p1, bk* p2, il* p3);
+	public static extern unsafe bool CreateBrowser(CefWindowInfo* p0, SmartIndex* p1, CefString* p2, BrowserSettingsStruct* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -347,7 +347,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool StdStringEquals(std.af* p0, sbyte* p1);
+	public static extern unsafe bool StdStringEquals(std.@string* p0, sbyte* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -357,58 +357,58 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.aq* StdWStringConstruct(std.aq* p0, char* p1, uint p2);
+	public static extern unsafe std.wstring* StdWStringConstruct(std.wstring* p0, char* p1, uint p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.aq* StdWStringConstruct(std.aq* p0, std.aq* p1);
+	public static extern unsafe std.wstring* StdWStringConstruct(std.wstring* p0, std.wstring* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void StdWStringDestroy(std.aq* p0);
+	public static extern unsafe void StdWStringDestroy(std.wstring* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe char* StdWStringCStr(std.aq* p0);
+	public static extern unsafe char* StdWStringCStr(std.wstring* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint StdWStringSize(std.aq* p0);
+	public static extern unsafe uint StdWStringSize(std.wstring* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.bm* CharAllocator(std.bm* p0);
+	public static extern unsafe std.CharAllocator* CharAllocator(std.CharAllocator* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.aq* StdWStringConstruct(std.aq* p0, char* p1);
+	public static extern unsafe std.wstring* StdWStringConstruct(std.wstring* p0, char* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CharAllocatorDeallocate(std.bm* p0, sbyte* p1, uint p2);
+	public static extern unsafe void CharAllocatorDeallocate(std.CharAllocator* p0, sbyte* p1, uint p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool StdWStringEmpty(std.aq* p0);
+	public static extern unsafe bool StdWStringEmpty(std.wstring* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe sbyte* CharAllocatorAllocate(std.bm* p0, uint p1);
+	public static extern unsafe sbyte* CharAllocatorAllocate(std.CharAllocator* p0, uint p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe uint CharAllocatorMaxSize(std.bm* p0);
+	public static extern unsafe uint CharAllocatorMaxSize(std.CharAllocator* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -418,7 +418,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern unsafe bool CefRegisterExtension(bk* p0, bk* p1, dz* p2);
+	public static extern unsafe bool CefRegisterExtension(CefString* p0, CefString* p1, V8HandlerRef* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -437,7 +437,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe io* CreateStreamReader(io* p0, jx* p1);
+	public static extern unsafe StreamReaderRef* CreateStreamReader(StreamReaderRef* p0, jx* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -461,31 +461,31 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateInt(dv* p0, int p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateInt(V8ValueRef* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateString(dv* p0, bk* p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateString(V8ValueRef* p0, CefString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateNull(dv* p0);
+	public static extern unsafe V8ValueRef* V8ValueCreateNull(V8ValueRef* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateUndefined(dv* p0);
+	public static extern unsafe V8ValueRef* V8ValueCreateUndefined(V8ValueRef* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateBool(dv* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateBool(V8ValueRef* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateDouble(dv* p0, double p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateDouble(V8ValueRef* p0, double p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe dv* V8ValueCreateArray(dv* p0, int p1);
+	public static extern unsafe V8ValueRef* V8ValueCreateArray(V8ValueRef* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -592,13 +592,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe sbyte* LogicErrorWhat(std.logic_error* a)
 	{
-		sbyte* b = StdStringCStr((std.af*)((nint)a + 12));
+		sbyte* b = StdStringCStr((std.@string*)((nint)a + 12));
 		return b;
 	}
 
 	internal static unsafe sbyte* RuntimeErrorWhat(std.runtime_error* a)
 	{
-		sbyte* b = StdStringCStr((std.af*)((nint)a + 12));
+		sbyte* b = StdStringCStr((std.@string*)((nint)a + 12));
 		return b;
 	}
 
@@ -612,7 +612,7 @@ internal partial class Module1
 
 	internal unsafe static void CefRectDestroy(CefRect* a)
 	{
-		RectStructDestroy((bh*)a);
+		RectStructDestroy((RectStruct*)a);
 	}
 
 	internal unsafe static void TimeInit(_cef_time_t* s)
@@ -625,7 +625,7 @@ internal partial class Module1
 
 	internal unsafe static void CefTimeDestroy(CefTime* a)
 	{
-		TimeStructDestroy((bi*)a);
+		TimeStructDestroy((TimeStruct*)a);
 	}
 
 	internal unsafe static void WindowInfoInit(_cef_window_info_t* s)
@@ -659,22 +659,22 @@ internal partial class Module1
 
 	internal unsafe static void CefWindowInfoDestroy(CefWindowInfo* a)
 	{
-		WindowInfoStructDestroy((bl*)a);
+		WindowInfoStructDestroy((WindowInfoStruct*)a);
 	}
 
-	internal unsafe static bh* RectStructCopy(bh* a, bh* s)
+	internal unsafe static RectStruct* RectStructCopy(RectStruct* a, RectStruct* s)
 	{
-		bh* pResult = RectStructCopy(a, (_cef_rect_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
+		RectStruct* pResult = RectStructCopy(a, (_cef_rect_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
 		return pResult;
 	}
 
-	internal unsafe static bh* RectStructCopy(bh* a, _cef_rect_t* s)
+	internal unsafe static RectStruct* RectStructCopy(RectStruct* a, _cef_rect_t* s)
 	{
 		RectStructSet(a, s, true);
 		return a;
 	}
 
-	internal unsafe static void RectStructInit(bh* a)
+	internal unsafe static void RectStructInit(RectStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 16u);
 		*(int*)((nint)a + 20) = 0;
@@ -686,19 +686,19 @@ internal partial class Module1
 		RectClear(s);
 	}
 
-	internal unsafe static bi* TimeStructCopy(bi* a, bi* s)
+	internal unsafe static TimeStruct* TimeStructCopy(TimeStruct* a, TimeStruct* s)
 	{
-		bi* pResult = TimeStructCopy(a, (_cef_time_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
+		TimeStruct* pResult = TimeStructCopy(a, (_cef_time_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
 		return pResult;
 	}
 
-	internal unsafe static bi* TimeStructCopy(bi* a, _cef_time_t* s)
+	internal unsafe static TimeStruct* TimeStructCopy(TimeStruct* a, _cef_time_t* s)
 	{
 		TimeStructSet(a, s, true);
 		return a;
 	}
 
-	internal unsafe static void TimeStructInit(bi* a)
+	internal unsafe static void TimeStructInit(TimeStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 32u);
 		*(int*)((nint)a + 36) = 0;
@@ -710,19 +710,19 @@ internal partial class Module1
 		TimeClear(s);
 	}
 
-	internal unsafe static bl* WindowInfoStructCopy(bl* a, bl* s)
+	internal unsafe static WindowInfoStruct* WindowInfoStructCopy(WindowInfoStruct* a, WindowInfoStruct* s)
 	{
-		bl* pResult = WindowInfoStructCopy(a, (_cef_window_info_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
+		WindowInfoStruct* pResult = WindowInfoStructCopy(a, (_cef_window_info_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
 		return pResult;
 	}
 
-	internal unsafe static bl* WindowInfoStructCopy(bl* a, _cef_window_info_t* s)
+	internal unsafe static WindowInfoStruct* WindowInfoStructCopy(WindowInfoStruct* a, _cef_window_info_t* s)
 	{
 		WindowInfoStructSet(a, s, true);
 		return a;
 	}
 
-	internal unsafe static void WindowInfoStructInit(bl* a)
+	internal unsafe static void WindowInfoStructInit(WindowInfoStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 56u);
 		*(int*)((nint)a + 60) = 0;
@@ -734,17 +734,17 @@ internal partial class Module1
 		WindowInfoClear(s);
 	}
 
-	internal unsafe static void RectStructSet(bh* a, _cef_rect_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
+	internal unsafe static void RectStructSet(RectStruct* a, _cef_rect_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
 		RectSet(source, (_cef_rect_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
 
-	internal unsafe static void TimeStructSet(bi* a, _cef_time_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
+	internal unsafe static void TimeStructSet(TimeStruct* a, _cef_time_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
 		TimeSet(source, (_cef_time_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
 
-	internal unsafe static void WindowInfoStructSet(bl* a, _cef_window_info_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
+	internal unsafe static void WindowInfoStructSet(WindowInfoStruct* a, _cef_window_info_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
 		WindowInfoSet(source, (_cef_window_info_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
@@ -764,7 +764,7 @@ internal partial class Module1
 	/// byte the string holds.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool Utf8ToUtf16(std.af* str, _cef_string_utf16_t* s)
+	internal unsafe static bool Utf8ToUtf16(std.@string* str, _cef_string_utf16_t* s)
 	{
 		return cef_string_utf8_to_utf16(StdStringCStr(str), StdStringSize(str), s) != 0;
 	}
@@ -796,7 +796,7 @@ internal partial class Module1
 
 	internal unsafe static object BindingDataGetObject(BindingData* a)
 	{
-		return GcRootGet((ea*)((nint)a + 4));
+		return GcRootGet((GcRoot*)((nint)a + 4));
 	}
 
 	internal unsafe static int BindingDataAddRef(BindingData* a)
@@ -1055,7 +1055,7 @@ internal partial class Module1
 		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
-	internal unsafe static bk* CefStringCopy(bk* a, bk* str)
+	internal unsafe static CefString* CefStringCopy(CefString* a, CefString* str)
 	{
 		CefStringSet(a, CefStringStr(str), CefStringLength(str), true);
 		return a;
@@ -1066,7 +1066,7 @@ internal partial class Module1
 	/// never allocate again. The handle value is stored in the first pointer slot.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static ea* GcRootInit(ea* a)
+	internal unsafe static GcRoot* GcRootInit(GcRoot* a)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(void**)a = intPtr.ToPointer();
@@ -1074,7 +1074,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void GcRootFree(ea* a)
+	internal unsafe static void GcRootFree(GcRoot* a)
 	{
 		// The slot is read as a 32-bit int and zeroed after Free, so it is left holding 0 rather
 		// than a freed handle.
@@ -1085,7 +1085,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ea* GcRootAssign(ea* a, object t)
+	internal unsafe static GcRoot* GcRootAssign(GcRoot* a, object t)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1093,7 +1093,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static object GcRootGet(ea* a)
+	internal unsafe static object GcRootGet(GcRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1101,27 +1101,27 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static CefV8Value* V8ValueRefGet(dv* a)
+	internal unsafe static CefV8Value* V8ValueRefGet(V8ValueRef* a)
 	{
 		return *(CefV8Value**)a;
 	}
 
-	internal unsafe static dv* V8ValueRefAssign(dv* a, dv* r)
+	internal unsafe static V8ValueRef* V8ValueRefAssign(V8ValueRef* a, V8ValueRef* r)
 	{
 		return V8ValueRefAssignPointer(a, *(int*)r);
 	}
 
-	internal unsafe static BindingData* BindingDataRefGet(eb* a)
+	internal unsafe static BindingData* BindingDataRefGet(BindingDataRef* a)
 	{
 		return *(BindingData**)a;
 	}
 
-	internal unsafe static BindingData* BindingDataRefArrow(eb* a)
+	internal unsafe static BindingData* BindingDataRefArrow(BindingDataRef* a)
 	{
 		return *(BindingData**)a;
 	}
 
-	internal unsafe static CefBase* CefBaseRefGet(dy* a)
+	internal unsafe static CefBase* CefBaseRefGet(CefBaseRef* a)
 	{
 		return *(CefBase**)a;
 	}
@@ -1131,18 +1131,18 @@ internal partial class Module1
 	/// 12, 16 and 20. Pointers are read as 32-bit ints, so this layout holds for a 32-bit process.
 	/// Size is (last - first) / 4: 16 bytes give 4 elements.
 	/// </summary>
-	internal unsafe static uint V8ValueListSize(std.dw* a)
+	internal unsafe static uint V8ValueListSize(std.V8ValueList* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12) >> 2);
 	}
 
-	internal unsafe static dv* V8ValueListAt(std.dw* a, uint _Pos)
+	internal unsafe static V8ValueRef* V8ValueListAt(std.V8ValueList* a, uint _Pos)
 	{
 		if (_Pos >= V8ValueListSize(a))
 		{
 			_invalid_parameter_noinfo();
 		}
-		dv* result = (dv*)(*(int*)((nint)a + 12) + (int)(_Pos * 4u));
+		V8ValueRef* result = (V8ValueRef*)(*(int*)((nint)a + 12) + (int)(_Pos * 4u));
 		return result;
 	}
 
@@ -1151,7 +1151,7 @@ internal partial class Module1
 	/// and flag are cleared, so a second release does nothing and a borrowed struct is never
 	/// deleted.
 	/// </summary>
-	internal unsafe static void CefStringRelease(bk* a)
+	internal unsafe static void CefStringRelease(CefString* a)
 	{
 		if (*(int*)((nint)a + 4) == 0)
 		{
@@ -1167,7 +1167,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringSet(bk* a, char* src, uint src_len, [MarshalAs(UnmanagedType.U1)] bool copy)
+	internal unsafe static bool CefStringSet(CefString* a, char* src, uint src_len, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
 		bool result;
 		// A null source or zero length clears the string instead of allocating, and counts as
@@ -1186,7 +1186,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringSet(bk* a, std.af* str)
+	internal unsafe static bool CefStringSet(CefString* a, std.@string* str)
 	{
 		bool @bool;
 		if (StdStringEmpty(str))
@@ -1202,7 +1202,7 @@ internal partial class Module1
 		return @bool;
 	}
 
-	internal unsafe static void CefStringClear(bk* a)
+	internal unsafe static void CefStringClear(CefString* a)
 	{
 		if (*(int*)((nint)a + 4) != 0)
 		{
@@ -1215,7 +1215,7 @@ internal partial class Module1
 	/// CefStringRelease relies on when deciding to free it. An existing struct, owned or not, is
 	/// reused.
 	/// </summary>
-	internal unsafe static void CefStringAllocIfNeeded(bk* a)
+	internal unsafe static void CefStringAllocIfNeeded(CefString* a)
 	{
 		if (*(int*)((nint)a + 4) == 0)
 		{
@@ -1315,12 +1315,12 @@ internal partial class Module1
 		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
-	internal unsafe static CefCookieManager* CookieManagerRefGet(ez* cptr)
+	internal unsafe static CefCookieManager* CookieManagerRefGet(CookieManagerRef* cptr)
 	{
 		return *(CefCookieManager**)cptr;
 	}
 
-	internal unsafe static gc* SchemeFactoryRootInit(gc* a, ISchemeHandlerFactory t)
+	internal unsafe static SchemeFactoryRoot* SchemeFactoryRootInit(SchemeFactoryRoot* a, ISchemeHandlerFactory t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(void**)a = intPtr.ToPointer();
@@ -1328,7 +1328,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void SchemeFactoryRootFree(gc* a)
+	internal unsafe static void SchemeFactoryRootFree(SchemeFactoryRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1337,7 +1337,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gd* CookieVisitorRootInit(gd* a)
+	internal unsafe static CookieVisitorRoot* CookieVisitorRootInit(CookieVisitorRoot* a)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(void**)a = intPtr.ToPointer();
@@ -1345,7 +1345,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void CookieVisitorRootFree(gd* a)
+	internal unsafe static void CookieVisitorRootFree(CookieVisitorRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1354,7 +1354,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gd* CookieVisitorRootAssign(gd* a, ICookieVisitor t)
+	internal unsafe static CookieVisitorRoot* CookieVisitorRootAssign(CookieVisitorRoot* a, ICookieVisitor t)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1362,18 +1362,18 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static CookieVisitor* CookieVisitorRefGet(ge* a)
+	internal unsafe static CookieVisitor* CookieVisitorRefGet(CookieVisitorRef* a)
 	{
 		return *(CookieVisitor**)a;
 	}
 
-	internal unsafe static std.gg* CharPtrHolderInit(std.gg* a, sbyte* _Ptr)
+	internal unsafe static std.CharPtrHolder* CharPtrHolderInit(std.CharPtrHolder* a, sbyte* _Ptr)
 	{
 		*(sbyte**)a = _Ptr;
 		return a;
 	}
 
-	internal unsafe static void CharPtrHolderFree(std.gg* a)
+	internal unsafe static void CharPtrHolderFree(std.CharPtrHolder* a)
 	{
 		if (*(int*)a != 0)
 		{
@@ -1381,7 +1381,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static sbyte* CharPtrHolderGet(std.gg* a)
+	internal unsafe static sbyte* CharPtrHolderGet(std.CharPtrHolder* a)
 	{
 		return *(sbyte**)a;
 	}
@@ -1390,14 +1390,14 @@ internal partial class Module1
 	/// Hands ownership to the caller and zeroes the slot, so CharPtrHolderFree will not delete the
 	/// pointer afterwards.
 	/// </summary>
-	internal unsafe static sbyte* CharPtrHolderRelease(std.gg* a)
+	internal unsafe static sbyte* CharPtrHolderRelease(std.CharPtrHolder* a)
 	{
 		sbyte* @ptr = *(sbyte**)a;
 		*(int*)a = 0;
 		return @ptr;
 	}
 
-	internal unsafe static CefRequest* RequestRefGet(eq* a)
+	internal unsafe static CefRequest* RequestRefGet(RequestRef* a)
 	{
 		return *(CefRequest**)a;
 	}
@@ -1407,7 +1407,7 @@ internal partial class Module1
 	/// 132 in the first field. The struct therefore carries its own size, equal to the bytes
 	/// cleared.
 	/// </summary>
-	internal unsafe static void SettingsStructInit(ep* a)
+	internal unsafe static void SettingsStructInit(SettingsStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 132u);
 		*(int*)((nint)a + 136) = 0;
@@ -1419,7 +1419,7 @@ internal partial class Module1
 		SettingsClear(s);
 	}
 
-	internal unsafe static void CookieStructInit(er* a)
+	internal unsafe static void CookieStructInit(CookieStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 152u);
 		*(int*)((nint)a + 156) = 0;
@@ -1510,19 +1510,19 @@ internal partial class Module1
 		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
-	internal unsafe static er* CookieStructCopy(er* a, er* s)
+	internal unsafe static CookieStruct* CookieStructCopy(CookieStruct* a, CookieStruct* s)
 	{
-		er* pResult = CookieStructCopy(a, (_cef_cookie_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
+		CookieStruct* pResult = CookieStructCopy(a, (_cef_cookie_t*)((s != null) ? ((nint)s + 4) : ((nint)0)));
 		return pResult;
 	}
 
-	internal unsafe static er* CookieStructCopy(er* a, _cef_cookie_t* s)
+	internal unsafe static CookieStruct* CookieStructCopy(CookieStruct* a, _cef_cookie_t* s)
 	{
 		CookieStructSet(a, s, true);
 		return a;
 	}
 
-	internal unsafe static void CookieStructSet(er* a, _cef_cookie_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
+	internal unsafe static void CookieStructSet(CookieStruct* a, _cef_cookie_t* source, [MarshalAs(UnmanagedType.U1)] bool copy)
 	{
 		CookieSet(source, (_cef_cookie_t*)((a != null) ? ((nint)a + 4) : ((nint)0)), copy);
 	}
@@ -1605,42 +1605,42 @@ internal partial class Module1
 		cef_string_utf16_clear((_cef_string_utf16_t*)((nint)s + 136));
 	}
 
-	internal unsafe static void DisplayOnNavStateChange(CefDisplayHandler* a, ev* browser, [MarshalAs(UnmanagedType.U1)] bool canGoBack, [MarshalAs(UnmanagedType.U1)] bool canGoForward)
+	internal unsafe static void DisplayOnNavStateChange(CefDisplayHandler* a, BrowserRef* browser, [MarshalAs(UnmanagedType.U1)] bool canGoBack, [MarshalAs(UnmanagedType.U1)] bool canGoForward)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void DisplayOnTitleChange(CefDisplayHandler* a, ev* browser, bk* title)
+	internal unsafe static void DisplayOnTitleChange(CefDisplayHandler* a, BrowserRef* browser, CefString* title)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void DisplayOnStatusMessage(CefDisplayHandler* a, ev* browser, bk* value, cef_handler_statustype_t type)
+	internal unsafe static void DisplayOnStatusMessage(CefDisplayHandler* a, BrowserRef* browser, CefString* value, cef_handler_statustype_t type)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void FocusOnTakeFocus(CefFocusHandler* a, ev* browser, [MarshalAs(UnmanagedType.U1)] bool next)
+	internal unsafe static void FocusOnTakeFocus(CefFocusHandler* a, BrowserRef* browser, [MarshalAs(UnmanagedType.U1)] bool next)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void LifeSpanOnAfterCreated(CefLifeSpanHandler* a, ev* browser)
+	internal unsafe static void LifeSpanOnAfterCreated(CefLifeSpanHandler* a, BrowserRef* browser)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void LifeSpanOnBeforeClose(CefLifeSpanHandler* a, ev* browser)
+	internal unsafe static void LifeSpanOnBeforeClose(CefLifeSpanHandler* a, BrowserRef* browser)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void MenuGetMenuLabel(CefMenuHandler* a, ev* browser, cef_menu_id_t menuId, bk* label)
+	internal unsafe static void MenuGetMenuLabel(CefMenuHandler* a, BrowserRef* browser, cef_menu_id_t menuId, CefString* label)
 	{
 		BrowserRefDestroy(browser);
 	}
 
-	internal unsafe static void RequestOnResourceRedirect(CefRequestHandler* a, ev* browser, bk* old_url, bk* new_url)
+	internal unsafe static void RequestOnResourceRedirect(CefRequestHandler* a, BrowserRef* browser, CefString* old_url, CefString* new_url)
 	{
 		BrowserRefDestroy(browser);
 	}
@@ -1866,49 +1866,49 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ev* BrowserRefInit(ev* a)
+	internal unsafe static BrowserRef* BrowserRefInit(BrowserRef* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static CefBrowser* BrowserRefGet(ev* a)
+	internal unsafe static CefBrowser* BrowserRefGet(BrowserRef* a)
 	{
 		return *(CefBrowser**)a;
 	}
 
-	internal unsafe static CefBrowser* BrowserRefArrow(ev* a)
+	internal unsafe static CefBrowser* BrowserRefArrow(BrowserRef* a)
 	{
 		return *(CefBrowser**)a;
 	}
 
-	internal unsafe static ev* BrowserRefAssign(ev* a, ev* r)
+	internal unsafe static BrowserRef* BrowserRefAssign(BrowserRef* a, BrowserRef* r)
 	{
-		ev* pResult = BrowserRefAssignPointer(a, *(int*)r);
+		BrowserRef* pResult = BrowserRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
-	internal unsafe static CefFrame* FrameRefGet(ew* a)
+	internal unsafe static CefFrame* FrameRefGet(FrameRef* a)
 	{
 		return *(CefFrame**)a;
 	}
 
-	internal unsafe static CefDOMNode* DomNodeRefGet(ex* a)
+	internal unsafe static CefDOMNode* DomNodeRefGet(DomNodeRef* a)
 	{
 		return *(CefDOMNode**)a;
 	}
 
-	internal unsafe static CefDOMNode* DomNodeRefArrow(ex* a)
+	internal unsafe static CefDOMNode* DomNodeRefArrow(DomNodeRef* a)
 	{
 		return *(CefDOMNode**)a;
 	}
 
-	internal unsafe static CefDOMDocument* DomDocumentRefGet(fu* a)
+	internal unsafe static CefDOMDocument* DomDocumentRefGet(DomDocumentRef* a)
 	{
 		return *(CefDOMDocument**)a;
 	}
 
-	internal unsafe static gh* WebBrowserRootInit(gh* a, IWebBrowser t)
+	internal unsafe static WebBrowserRoot* WebBrowserRootInit(WebBrowserRoot* a, IWebBrowser t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(void**)a = intPtr.ToPointer();
@@ -1916,7 +1916,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void WebBrowserRootFree(gh* a)
+	internal unsafe static void WebBrowserRootFree(WebBrowserRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1925,7 +1925,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gh* WebBrowserRootAssign(gh* a, IWebBrowser t)
+	internal unsafe static WebBrowserRoot* WebBrowserRootAssign(WebBrowserRoot* a, IWebBrowser t)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1934,7 +1934,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gi* StringRootInit(gi* a)
+	internal unsafe static StringRoot* StringRootInit(StringRoot* a)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(void**)a = intPtr.ToPointer();
@@ -1942,7 +1942,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void StringRootFree(gi* a)
+	internal unsafe static void StringRootFree(StringRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -1950,7 +1950,7 @@ internal partial class Module1
 		*(int*)a = 0;
 	}
 
-	internal unsafe static uint FrameVectorSize(std.gj* a)
+	internal unsafe static uint FrameVectorSize(std.FrameVector* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12) >> 2);
 	}
@@ -1965,7 +1965,7 @@ internal partial class Module1
 		bha((std.hc*)a);
 	}
 
-	internal unsafe static void BrowserSettingsStructInit(il* a)
+	internal unsafe static void BrowserSettingsStructInit(BrowserSettingsStruct* a)
 	{
 		memset((void*)((a != null) ? ((nint)a + 4) : ((nint)0)), 0, 164u);
 		*(int*)((nint)a + 168) = 0;
@@ -1977,21 +1977,21 @@ internal partial class Module1
 		BrowserSettingsClear(s);
 	}
 
-	internal unsafe static std.jc* FrameVectorBegin(std.gj* a, std.jc* b)
+	internal unsafe static std.FrameIterator* FrameVectorBegin(std.FrameVector* a, std.FrameIterator* b)
 	{
-		FrameIteratorInit(b, *(ew**)((nint)a + 12), (std._Container_base_aux*)a);
+		FrameIteratorInit(b, *(FrameRef**)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static std.iy* FrameVectorBegin(std.gj* a, std.iy* b)
+	internal unsafe static std.FrameConstIterator* FrameVectorBegin(std.FrameVector* a, std.FrameConstIterator* b)
 	{
-		FrameConstIteratorInit(b, *(ew**)((nint)a + 12), (std._Container_base_aux*)a);
+		FrameConstIteratorInit(b, *(FrameRef**)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static std.iy* FrameVectorEnd(std.gj* a, std.iy* b)
+	internal unsafe static std.FrameConstIterator* FrameVectorEnd(std.FrameVector* a, std.FrameConstIterator* b)
 	{
-		FrameConstIteratorInit(b, *(ew**)((nint)a + 16), (std._Container_base_aux*)a);
+		FrameConstIteratorInit(b, *(FrameRef**)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
@@ -2001,7 +2001,7 @@ internal partial class Module1
 	/// FrameVectorMaxSize takes the FrameVectorXlen path instead of allocating.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool FrameVectorBuy(std.gj* a, uint _Capacity)
+	internal unsafe static bool FrameVectorBuy(std.FrameVector* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2019,7 +2019,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(ew**)((nint)a + 12) = GuardOneAllocate((std.GuardOne*)((nint)a + 8), _Capacity);
+				*(FrameRef**)((nint)a + 12) = GuardOneAllocate((std.GuardOne*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -2032,12 +2032,12 @@ internal partial class Module1
 	/// Destroys the live elements, then frees the block using the capacity count (end - first) / 4,
 	/// not the size. Resetting the pointers afterwards makes a second call do nothing.
 	/// </summary>
-	internal unsafe static void FrameVectorTidy(std.gj* a)
+	internal unsafe static void FrameVectorTidy(std.FrameVector* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
-			FrameVectorDestroyRange(a, *(ew**)((nint)a + 12), *(ew**)((nint)a + 16));
-			GuardOneDeallocate((std.GuardOne*)((nint)a + 8), *(ew**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			FrameVectorDestroyRange(a, *(FrameRef**)((nint)a + 12), *(FrameRef**)((nint)a + 16));
+			GuardOneDeallocate((std.GuardOne*)((nint)a + 8), *(FrameRef**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2049,7 +2049,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static uint CallEventVectorCapacity(std.gk* a)
+	internal unsafe static uint CallEventVectorCapacity(std.CallEventVector* a)
 	{
 		uint result;
 		if (*(int*)((nint)a + 12) == 0)
@@ -2063,19 +2063,19 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.jd* CallEventVectorEnd(std.gk* a, std.jd* b)
+	internal unsafe static std.CallEventIterator* CallEventVectorEnd(std.CallEventVector* a, std.CallEventIterator* b)
 	{
 		CallEventIteratorInit(b, *(CallEvent***)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static uint CallEventVectorSize(std.gk* a)
+	internal unsafe static uint CallEventVectorSize(std.CallEventVector* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12) >> 2);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CallEventVectorBuy(std.gk* a, uint _Capacity)
+	internal unsafe static bool CallEventVectorBuy(std.CallEventVector* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2102,7 +2102,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CallEventVectorTidy(std.gk* a)
+	internal unsafe static void CallEventVectorTidy(std.CallEventVector* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
@@ -2114,7 +2114,7 @@ internal partial class Module1
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static CallEvent** CallEventVectorFill(std.gk* a, CallEvent** _Ptr, uint _Count, CallEvent** _Val)
+	internal unsafe static CallEvent** CallEventVectorFill(std.CallEventVector* a, CallEvent** _Ptr, uint _Count, CallEvent** _Val)
 	{
 		CallEventUninitFill(_Ptr, _Count, _Val, (std.GuardTwo*)((nint)a + 8));
 		return (CallEvent**)((nint)_Ptr + (int)(_Count * 4u));
@@ -2125,48 +2125,48 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ew* FrameIteratorDeref(std.jc* a)
+	internal unsafe static FrameRef* FrameIteratorDeref(std.FrameIterator* a)
 	{
-		return FrameConstIteratorDeref((std.iy*)a);
+		return FrameConstIteratorDeref((std.FrameConstIterator*)a);
 	}
 
-	internal unsafe static uint FrameVectorMaxSize(std.gj* a)
+	internal unsafe static uint FrameVectorMaxSize(std.FrameVector* a)
 	{
 		return GuardOneMaxSize((std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static void FrameVectorDestroyRange(std.gj* a, ew* _First, ew* _Last)
+	internal unsafe static void FrameVectorDestroyRange(std.FrameVector* a, FrameRef* _First, FrameRef* _Last)
 	{
 		FrameDestroyRange(_First, _Last, (std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, ew* _Ptr, uint __unnamed001)
+	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, FrameRef* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static ew* GuardOneAllocate(std.GuardOne* a, uint _Count)
+	internal unsafe static FrameRef* GuardOneAllocate(std.GuardOne* a, uint _Count)
 	{
 		return FrameAllocate(_Count, 0);
 	}
 
-	internal unsafe static void AuxAllocatorDeallocate(std.hf* a, std._Aux_cont* _Ptr, uint __unnamed001)
+	internal unsafe static void AuxAllocatorDeallocate(std.AuxAllocator* a, std._Aux_cont* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static std.jd* CallEventVectorBegin(std.gk* a, std.jd* b)
+	internal unsafe static std.CallEventIterator* CallEventVectorBegin(std.CallEventVector* a, std.CallEventIterator* b)
 	{
 		CallEventIteratorInit(b, *(CallEvent***)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static uint CallEventVectorMaxSize(std.gk* a)
+	internal unsafe static uint CallEventVectorMaxSize(std.CallEventVector* a)
 	{
 		return GuardTwoMaxSize((std.GuardTwo*)((nint)a + 8));
 	}
 
-	internal unsafe static void CallEventVectorDestroyRange(std.gk* a, CallEvent** _First, CallEvent** _Last)
+	internal unsafe static void CallEventVectorDestroyRange(std.CallEventVector* a, CallEvent** _First, CallEvent** _Last)
 	{
 		CallEventDestroyRange(_First, _Last, (std.GuardTwo*)((nint)a + 8));
 	}
@@ -2186,15 +2186,15 @@ internal partial class Module1
 	/// valid to build. A null container or an address outside that span is routed to
 	/// _invalid_parameter_noinfo.
 	/// </summary>
-	internal unsafe static std.iy* FrameConstIteratorInit(std.iy* a, ew* _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.FrameConstIterator* FrameConstIteratorInit(std.FrameConstIterator* a, FrameRef* _Ptr, std._Container_base_aux* _Pvector)
 	{
-		FrameRanitInit((std.je*)a);
+		FrameRanitInit((std.FrameRanit*)a);
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16))))
 		{
 			_invalid_parameter_noinfo();
 		}
 		IteratorBaseAdopt((std._Iterator_base_aux*)a, _Pvector);
-		*(ew**)((nint)a + 4) = _Ptr;
+		*(FrameRef**)((nint)a + 4) = _Ptr;
 		return a;
 	}
 
@@ -2202,7 +2202,7 @@ internal partial class Module1
 	/// Dereferencing requires an attached iterator that is strictly before last, so the end
 	/// position can be formed but not read.
 	/// </summary>
-	internal unsafe static ew* FrameConstIteratorDeref(std.iy* a)
+	internal unsafe static FrameRef* FrameConstIteratorDeref(std.FrameConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -2212,25 +2212,25 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		ew* result = *(ew**)((nint)a + 4);
+		FrameRef* result = *(FrameRef**)((nint)a + 4);
 		return result;
 	}
 
-	internal unsafe static std.jc* FrameIteratorInit(std.jc* a, ew* _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.FrameIterator* FrameIteratorInit(std.FrameIterator* a, FrameRef* _Ptr, std._Container_base_aux* _Pvector)
 	{
-		FrameConstIteratorInit((std.iy*)a, _Ptr, _Pvector);
+		FrameConstIteratorInit((std.FrameConstIterator*)a, _Ptr, _Pvector);
 		return a;
 	}
 
-	internal unsafe static std.jc* FrameIteratorAdvance(std.jc* a, int _Off)
+	internal unsafe static std.FrameIterator* FrameIteratorAdvance(std.FrameIterator* a, int _Off)
 	{
-		FrameConstIteratorAdvance((std.iy*)a, _Off);
+		FrameConstIteratorAdvance((std.FrameConstIterator*)a, _Off);
 		return a;
 	}
 
-	internal unsafe static std.jd* CallEventIteratorInit(std.jd* a, CallEvent** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.CallEventIterator* CallEventIteratorInit(std.CallEventIterator* a, CallEvent** _Ptr, std._Container_base_aux* _Pvector)
 	{
-		CallEventConstIteratorInit((std.iz*)a, _Ptr, _Pvector);
+		CallEventConstIteratorInit((std.CallEventConstIterator*)a, _Ptr, _Pvector);
 		return a;
 	}
 
@@ -2238,7 +2238,7 @@ internal partial class Module1
 	/// A difference is only defined between iterators of the same container. The byte distance is
 	/// shifted right by 2 to count elements: 12 bytes apart gives 3.
 	/// </summary>
-	internal unsafe static int CallEventConstIteratorDiff(std.iz* a, std.iz* _Right)
+	internal unsafe static int CallEventConstIteratorDiff(std.CallEventConstIterator* a, std.CallEventConstIterator* _Right)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a) || !IteratorBaseSameContainer((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
 		{
@@ -2247,13 +2247,13 @@ internal partial class Module1
 		return *(int*)((nint)a + 4) - *(int*)((nint)_Right + 4) >> 2;
 	}
 
-	internal unsafe static std.je* FrameRanitInit(std.je* a)
+	internal unsafe static std.FrameRanit* FrameRanitInit(std.FrameRanit* a)
 	{
-		FrameRanitBaseInit((std.jf*)a);
+		FrameRanitBaseInit((std.FrameRanitBase*)a);
 		return a;
 	}
 
-	internal unsafe static std.jf* FrameRanitBaseInit(std.jf* a)
+	internal unsafe static std.FrameRanitBase* FrameRanitBaseInit(std.FrameRanitBase* a)
 	{
 		IteratorBaseInit((std._Iterator_base_aux*)a);
 		return a;
@@ -2279,7 +2279,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std._Aux_cont* AuxAllocatorAllocate(std.hf* a, uint _Count)
+	internal unsafe static std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* a, uint _Count)
 	{
 		return AuxContAllocate(_Count, 0);
 	}
@@ -2303,7 +2303,7 @@ internal partial class Module1
 	/// Advancing by _Off moves 4 bytes per element. The new address must stay within first to last
 	/// inclusive, so stepping to end is allowed but stepping before first is not.
 	/// </summary>
-	internal unsafe static std.iy* FrameConstIteratorAdvance(std.iy* a, int _Off)
+	internal unsafe static std.FrameConstIterator* FrameConstIteratorAdvance(std.FrameConstIterator* a, int _Off)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -2317,15 +2317,15 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.jd* CallEventIteratorAdvance(std.jd* a, int _Off)
+	internal unsafe static std.CallEventIterator* CallEventIteratorAdvance(std.CallEventIterator* a, int _Off)
 	{
-		CallEventConstIteratorAdvance((std.iz*)a, _Off);
+		CallEventConstIteratorAdvance((std.CallEventConstIterator*)a, _Off);
 		return a;
 	}
 
-	internal unsafe static std.iz* CallEventConstIteratorInit(std.iz* a, CallEvent** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.CallEventConstIterator* CallEventConstIteratorInit(std.CallEventConstIterator* a, CallEvent** _Ptr, std._Container_base_aux* _Pvector)
 	{
-		CallEventRanitInit((std.jg*)a);
+		CallEventRanitInit((std.CallEventRanit*)a);
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16))))
 		{
 			_invalid_parameter_noinfo();
@@ -2335,19 +2335,19 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.jg* CallEventRanitInit(std.jg* a)
+	internal unsafe static std.CallEventRanit* CallEventRanitInit(std.CallEventRanit* a)
 	{
-		CallEventRanitBaseInit((std.jh*)a);
+		CallEventRanitBaseInit((std.CallEventRanitBase*)a);
 		return a;
 	}
 
-	internal unsafe static std.jh* CallEventRanitBaseInit(std.jh* a)
+	internal unsafe static std.CallEventRanitBase* CallEventRanitBaseInit(std.CallEventRanitBase* a)
 	{
 		IteratorBaseInit((std._Iterator_base_aux*)a);
 		return a;
 	}
 
-	internal unsafe static std.iz* CallEventConstIteratorAdvance(std.iz* a, int _Off)
+	internal unsafe static std.CallEventConstIterator* CallEventConstIteratorAdvance(std.CallEventConstIterator* a, int _Off)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -2361,22 +2361,22 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ew* FrameVectorUcopy(std.gj* a, std.iy _First, std.iy _Last, ew* _Ptr)
+	internal unsafe static FrameRef* FrameVectorUcopy(std.FrameVector* a, std.FrameConstIterator _First, std.FrameConstIterator _Last, FrameRef* _Ptr)
 	{
 		return FrameUninitCopy(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static std.hf* AuxAllocatorFromGuardOne(std.hf* a, std.GuardOne* b)
+	internal unsafe static std.AuxAllocator* AuxAllocatorFromGuardOne(std.AuxAllocator* a, std.GuardOne* b)
 	{
 		return a;
 	}
 
-	internal unsafe static CallEvent** CallEventVectorUmove(std.gk* a, CallEvent** _First, CallEvent** _Last, CallEvent** _Ptr)
+	internal unsafe static CallEvent** CallEventVectorUmove(std.CallEventVector* a, CallEvent** _First, CallEvent** _Last, CallEvent** _Ptr)
 	{
 		return CallEventUninitMove(_First, _Last, _Ptr, (std.GuardTwo*)((nint)a + 8));
 	}
 
-	internal static unsafe std.hf* AuxAllocatorFromGuardTwo(std.hf* a, std.GuardTwo* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromGuardTwo(std.AuxAllocator* a, std.GuardTwo* b)
 	{
 		return a;
 	}
@@ -2392,7 +2392,7 @@ internal partial class Module1
 		CallEventFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag FramePtrCategory(ew** a, ew** b)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag FramePtrCategory(FrameRef** a, FrameRef** b)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
@@ -2402,12 +2402,12 @@ internal partial class Module1
 	/// Frame references need per-element teardown, so each slot is destroyed in turn. The
 	/// raw-pointer vectors use the scalar overloads below, which skip this loop.
 	/// </summary>
-	internal unsafe static void FrameDestroyRange(ew* _First, ew* _Last, std.GuardOne* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void FrameDestroyRange(FrameRef* _First, FrameRef* _Last, std.GuardOne* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		while (_First != _Last)
 		{
 			GuardOneDestroy(_Al, _First);
-			_First = (ew*)((nint)_First + 4);
+			_First = (FrameRef*)((nint)_First + 4);
 		}
 	}
 
@@ -2443,17 +2443,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void GuardOneDestroy(std.GuardOne* a, ew* _Ptr)
+	internal unsafe static void GuardOneDestroy(std.GuardOne* a, FrameRef* _Ptr)
 	{
 		FrameRefDestroy(_Ptr);
 	}
 
-	internal unsafe static ew* FrameCheckedBase(std.iy* _It)
+	internal unsafe static FrameRef* FrameCheckedBase(std.FrameConstIterator* _It)
 	{
 		return FrameCheckedBaseTagged(_It, default(std._Different_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag FrameIterPtrCategory(std.iy* a, ew** b)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag FrameIterPtrCategory(std.FrameConstIterator* a, FrameRef** b)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
@@ -2489,12 +2489,12 @@ internal partial class Module1
 	/// Passes 0 so the reference is destroyed in place without freeing its storage, because the
 	/// slot belongs to the vector's block.
 	/// </summary>
-	internal unsafe static void FrameRefDestroy(ew* _Ptr)
+	internal unsafe static void FrameRefDestroy(FrameRef* _Ptr)
 	{
 		FrameRefDelete(_Ptr, 0u);
 	}
 
-	internal unsafe static void* FrameRefDelete(ew* a, uint b)
+	internal unsafe static void* FrameRefDelete(FrameRef* a, uint b)
 	{
 		FrameRefDestruct(a);
 		if ((b & 1) != 0)
@@ -2504,12 +2504,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void GuardOneConstruct(std.GuardOne* a, ew* _Ptr, ew* _Val)
+	internal unsafe static void GuardOneConstruct(std.GuardOne* a, FrameRef* _Ptr, FrameRef* _Val)
 	{
 		FrameRefConstruct(_Ptr, _Val);
 	}
 
-	internal unsafe static ew* FrameCheckedBaseTagged(std.iy* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static FrameRef* FrameCheckedBaseTagged(std.FrameConstIterator* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
 		return FrameConstIteratorBase(_It);
 	}
@@ -2519,9 +2519,9 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ew* FrameConstIteratorBase(std.iy* a)
+	internal unsafe static FrameRef* FrameConstIteratorBase(std.FrameConstIterator* a)
 	{
-		return *(ew**)((nint)a + 4);
+		return *(FrameRef**)((nint)a + 4);
 	}
 
 	internal unsafe static void CallEventFillN(CallEvent** _First, uint _Count, CallEvent** _Val, std._Range_checked_iterator_tag __unnamed003)
@@ -2554,7 +2554,7 @@ internal partial class Module1
 	/// wstring staying alive.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool WStringToUtf16(std.aq* str, _cef_string_utf16_t* s)
+	internal unsafe static bool WStringToUtf16(std.wstring* str, _cef_string_utf16_t* s)
 	{
 		return cef_string_utf16_set(StdWStringCStr(str), StdWStringSize(str), s, 1) != 0;
 	}
@@ -2627,7 +2627,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void* CharVectorDelete(std.fw* a, uint b)
+	internal unsafe static void* CharVectorDelete(std.CharVector* a, uint b)
 	{
 		CharVectorDestruct(a);
 		if ((b & 1) != 0)
@@ -2675,22 +2675,22 @@ internal partial class Module1
 		CefBaseDestroy((CefBase*)((nint)a + 8));
 	}
 
-	internal unsafe static void StringMapValDestroy(std.jy* a)
+	internal unsafe static void StringMapValDestroy(std.StringMapVal* a)
 	{
 		StringMapDestroy((std.jv*)a);
 	}
 
-	internal unsafe static CefResponse* ResponseRefGet(ey* cptr)
+	internal unsafe static CefResponse* ResponseRefGet(ResponseRef* cptr)
 	{
 		return *(CefResponse**)cptr;
 	}
 
-	internal unsafe static CefV8Context* V8ContextRefGet(fa* cptr)
+	internal unsafe static CefV8Context* V8ContextRefGet(V8ContextRef* cptr)
 	{
 		return *(CefV8Context**)cptr;
 	}
 
-	internal unsafe static gb* StreamRootInit(gb* a, Stream t)
+	internal unsafe static StreamRoot* StreamRootInit(StreamRoot* a, Stream t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(void**)a = intPtr.ToPointer();
@@ -2698,7 +2698,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void StreamRootFree(gb* a)
+	internal unsafe static void StreamRootFree(StreamRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -2706,14 +2706,14 @@ internal partial class Module1
 		*(int*)a = 0;
 	}
 
-	internal unsafe static IWebBrowser WebBrowserRootGet(gh* a)
+	internal unsafe static IWebBrowser WebBrowserRootGet(WebBrowserRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (IWebBrowser)gCHandle.Target;
 	}
 
-	internal unsafe static IWebBrowser WebBrowserRootArrow(gh* a)
+	internal unsafe static IWebBrowser WebBrowserRootArrow(WebBrowserRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -2721,7 +2721,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gi* StringRootAssign(gi* a, string t)
+	internal unsafe static StringRoot* StringRootAssign(StringRoot* a, string t)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -2729,7 +2729,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static string StringRootGet(gi* a)
+	internal unsafe static string StringRootGet(StringRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -2741,7 +2741,7 @@ internal partial class Module1
 	/// can: overwrite in place, overwrite a prefix and then construct the rest into spare capacity,
 	/// or free everything and reallocate. Assigning a vector to itself does nothing.
 	/// </summary>
-	internal unsafe static std.gl* PtrVectorAssign(std.gl* a, std.gl* _Right)
+	internal unsafe static std.PtrVector* PtrVectorAssign(std.PtrVector* a, std.PtrVector* _Right)
 	{
 		if (a != _Right)
 		{
@@ -2755,8 +2755,8 @@ internal partial class Module1
 				// The source fits in the current size. Its elements are copied over the front,
 				// then the surplus tail from the returned position up to the old end is destroyed.
 				// Example: sizes 2 and 5 give 2 copied and 3 destroyed.
-				std.fw** last = PtrCopy(*(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
-				PtrVectorDestroyRange(a, last, *(std.fw***)((nint)a + 16));
+				std.CharVector** last = PtrCopy(*(std.CharVector***)((nint)_Right + 12), *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 12));
+				PtrVectorDestroyRange(a, last, *(std.CharVector***)((nint)a + 16));
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12) + (int)PtrVectorSize(_Right) * 4;
 			}
 			else if (PtrVectorSize(_Right) <= PtrVectorCapacity(a))
@@ -2765,9 +2765,9 @@ internal partial class Module1
 				// elements are copied over live slots, and the remainder is constructed into raw
 				// slots. Example: a with size 2, capacity 4, and a source of 3 gives 2 copied and
 				// 1 constructed.
-				std.fw** ptr = (std.fw**)(*(int*)((nint)_Right + 12) + (int)(PtrVectorSize(a) * 4u));
-				PtrCopy(*(std.fw***)((nint)_Right + 12), ptr, *(std.fw***)((nint)a + 12));
-				*(std.fw***)((nint)a + 16) = PtrVectorUcopy(a, ptr, *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 16));
+				std.CharVector** ptr = (std.CharVector**)(*(int*)((nint)_Right + 12) + (int)(PtrVectorSize(a) * 4u));
+				PtrCopy(*(std.CharVector***)((nint)_Right + 12), ptr, *(std.CharVector***)((nint)a + 12));
+				*(std.CharVector***)((nint)a + 16) = PtrVectorUcopy(a, ptr, *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 16));
 			}
 			else
 			{
@@ -2776,44 +2776,44 @@ internal partial class Module1
 				// old block's address is lost.
 				if (*(int*)((nint)a + 12) != 0)
 				{
-					PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
-					GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+					PtrVectorDestroyRange(a, *(std.CharVector***)((nint)a + 12), *(std.CharVector***)((nint)a + 16));
+					GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.CharVector***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 				}
 				// Buy returns false for a zero count. The sizes are nonzero here, so the copy runs
 				// whenever no exception was raised.
 				if (PtrVectorBuy(a, PtrVectorSize(_Right)))
 				{
-					*(std.fw***)((nint)a + 16) = PtrVectorUcopy(a, *(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
+					*(std.CharVector***)((nint)a + 16) = PtrVectorUcopy(a, *(std.CharVector***)((nint)_Right + 12), *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 12));
 				}
 			}
 		}
 		return a;
 	}
 
-	internal unsafe static std.gm* PtrVectorBegin(std.gl* a, std.gm* b)
+	internal unsafe static std.PtrIterator* PtrVectorBegin(std.PtrVector* a, std.PtrIterator* b)
 	{
-		PtrIteratorInit(b, *(std.fw***)((nint)a + 12), (std._Container_base_aux*)a);
+		PtrIteratorInit(b, *(std.CharVector***)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static std.gm* PtrVectorEnd(std.gl* a, std.gm* b)
+	internal unsafe static std.PtrIterator* PtrVectorEnd(std.PtrVector* a, std.PtrIterator* b)
 	{
-		PtrIteratorInit(b, *(std.fw***)((nint)a + 16), (std._Container_base_aux*)a);
+		PtrIteratorInit(b, *(std.CharVector***)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PtrVectorEmpty(std.gl* a)
+	internal unsafe static bool PtrVectorEmpty(std.PtrVector* a)
 	{
 		return PtrVectorSize(a) == 0u;
 	}
 
-	internal unsafe static uint CharVectorSize(std.fw* a)
+	internal unsafe static uint CharVectorSize(std.CharVector* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12));
 	}
 
-	internal unsafe static sbyte* CharVectorAt(std.fw* a, uint _Pos)
+	internal unsafe static sbyte* CharVectorAt(std.CharVector* a, uint _Pos)
 	{
 		if (_Pos >= CharVectorSize(a))
 		{
@@ -2823,31 +2823,31 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.fw** PtrIteratorDeref(std.gm* a)
+	internal unsafe static std.CharVector** PtrIteratorDeref(std.PtrIterator* a)
 	{
-		return PtrConstIteratorDeref((std.et*)a);
+		return PtrConstIteratorDeref((std.PtrConstIterator*)a);
 	}
 
-	internal unsafe static std.gm* PtrIteratorIncrement(std.gm* a)
+	internal unsafe static std.PtrIterator* PtrIteratorIncrement(std.PtrIterator* a)
 	{
-		PtrConstIteratorIncrement((std.et*)a);
+		PtrConstIteratorIncrement((std.PtrConstIterator*)a);
 		return a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PtrConstIteratorNotEqual(std.et* a, std.et* _Right)
+	internal unsafe static bool PtrConstIteratorNotEqual(std.PtrConstIterator* a, std.PtrConstIterator* _Right)
 	{
 		return !PtrConstIteratorEqual(a, _Right);
 	}
 
-	internal unsafe static StreamAdapter* StreamAdapterRefGet(jz* a)
+	internal unsafe static StreamAdapter* StreamAdapterRefGet(StreamAdapterRef* a)
 	{
 		return *(StreamAdapter**)a;
 	}
 
-	internal unsafe static io* StreamReaderRefAssign(io* a, io* r)
+	internal unsafe static StreamReaderRef* StreamReaderRefAssign(StreamReaderRef* a, StreamReaderRef* r)
 	{
-		io* pResult = StreamReaderRefAssignPointer(a, *(int*)r);
+		StreamReaderRef* pResult = StreamReaderRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
@@ -2863,7 +2863,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static std.ka* StringMapIteratorDeref(std.jv.iterator* a)
+	internal unsafe static std.StringMapPair* StringMapIteratorDeref(std.jv.iterator* a)
 	{
 		return StringMapIteratorValue(a);
 	}
@@ -2917,7 +2917,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringFromWString(bk* a, std.aq* str)
+	internal unsafe static bool CefStringFromWString(CefString* a, std.wstring* str)
 	{
 		bool result;
 		if (StdWStringEmpty(str))
@@ -2933,7 +2933,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint FrameVectorCapacity(std.gj* a)
+	internal unsafe static uint FrameVectorCapacity(std.FrameVector* a)
 	{
 		uint result;
 		if (*(int*)((nint)a + 12) == 0)
@@ -2947,19 +2947,19 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.jc* FrameVectorEnd(std.gj* a, std.jc* b)
+	internal unsafe static std.FrameIterator* FrameVectorEnd(std.FrameVector* a, std.FrameIterator* b)
 	{
-		FrameIteratorInit(b, *(ew**)((nint)a + 16), (std._Container_base_aux*)a);
+		FrameIteratorInit(b, *(FrameRef**)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static ew* FrameVectorFill(std.gj* a, ew* _Ptr, uint _Count, ew* _Val)
+	internal unsafe static FrameRef* FrameVectorFill(std.FrameVector* a, FrameRef* _Ptr, uint _Count, FrameRef* _Val)
 	{
 		FrameUninitFill(_Ptr, _Count, _Val, (std.GuardOne*)((nint)a + 8));
-		return (ew*)((nint)_Ptr + (int)(_Count * 4u));
+		return (FrameRef*)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
-	internal unsafe static uint PtrVectorCapacity(std.gl* a)
+	internal unsafe static uint PtrVectorCapacity(std.PtrVector* a)
 	{
 		uint result;
 		if (*(int*)((nint)a + 12) == 0)
@@ -2973,13 +2973,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint PtrVectorSize(std.gl* a)
+	internal unsafe static uint PtrVectorSize(std.PtrVector* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12) >> 2);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PtrVectorBuy(std.gl* a, uint _Capacity)
+	internal unsafe static bool PtrVectorBuy(std.PtrVector* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2997,7 +2997,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(std.fw***)((nint)a + 12) = GuardThreeAllocate((std.GuardThree*)((nint)a + 8), _Capacity);
+				*(std.CharVector***)((nint)a + 12) = GuardThreeAllocate((std.GuardThree*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -3006,27 +3006,27 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void PtrVectorDestroyRange(std.gl* a, std.fw** _First, std.fw** _Last)
+	internal unsafe static void PtrVectorDestroyRange(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last)
 	{
 		PtrDestroyRange(_First, _Last, (std.GuardThree*)((nint)a + 8));
 	}
 
-	internal unsafe static void PtrVectorTidy(std.gl* a)
+	internal unsafe static void PtrVectorTidy(std.PtrVector* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
-			PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
-			GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			PtrVectorDestroyRange(a, *(std.CharVector***)((nint)a + 12), *(std.CharVector***)((nint)a + 16));
+			GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.CharVector***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static std.fw** PtrVectorFill(std.gl* a, std.fw** _Ptr, uint _Count, std.fw** _Val)
+	internal unsafe static std.CharVector** PtrVectorFill(std.PtrVector* a, std.CharVector** _Ptr, uint _Count, std.CharVector** _Val)
 	{
 		PtrUninitFill(_Ptr, _Count, _Val, (std.GuardThree*)((nint)a + 8));
-		return (std.fw**)((nint)_Ptr + (int)(_Count * 4u));
+		return (std.CharVector**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
 	internal static unsafe std.GuardThree* GuardThreeInit(std.GuardThree* a)
@@ -3034,30 +3034,30 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void GuardThreeDeallocate(std.GuardThree* a, std.fw** _Ptr, uint __unnamed001)
+	internal unsafe static void GuardThreeDeallocate(std.GuardThree* a, std.CharVector** _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static void CharVectorTidy(std.fw* a)
+	internal unsafe static void CharVectorTidy(std.CharVector* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
 			CharVectorDestroyRange(a, *(sbyte**)((nint)a + 12), *(sbyte**)((nint)a + 16));
-			CharAllocatorDeallocate((std.bm*)((nint)a + 8), *(sbyte**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
+			CharAllocatorDeallocate((std.CharAllocator*)((nint)a + 8), *(sbyte**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static std.gm* PtrIteratorInit(std.gm* a, std.fw** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.PtrIterator* PtrIteratorInit(std.PtrIterator* a, std.CharVector** _Ptr, std._Container_base_aux* _Pvector)
 	{
-		PtrConstIteratorInit((std.et*)a, _Ptr, _Pvector);
+		PtrConstIteratorInit((std.PtrConstIterator*)a, _Ptr, _Pvector);
 		return a;
 	}
 
-	internal unsafe static std.fw** PtrConstIteratorDeref(std.et* a)
+	internal unsafe static std.CharVector** PtrConstIteratorDeref(std.PtrConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3067,11 +3067,11 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		std.fw** result = *(std.fw***)((nint)a + 4);
+		std.CharVector** result = *(std.CharVector***)((nint)a + 4);
 		return result;
 	}
 
-	internal unsafe static std.et* PtrConstIteratorIncrement(std.et* a)
+	internal unsafe static std.PtrConstIterator* PtrConstIteratorIncrement(std.PtrConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3086,7 +3086,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PtrConstIteratorEqual(std.et* a, std.et* _Right)
+	internal unsafe static bool PtrConstIteratorEqual(std.PtrConstIterator* a, std.PtrConstIterator* _Right)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a) || !IteratorBaseSameContainer((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
 		{
@@ -3100,7 +3100,7 @@ internal partial class Module1
 		return TreeLeft(*(std.kd._Node**)((nint)a + 24));
 	}
 
-	internal static unsafe std.kf* TreeAllocatorInit(std.kf* a)
+	internal static unsafe std.TreeAllocator* TreeAllocatorInit(std.TreeAllocator* a)
 	{
 		return a;
 	}
@@ -3111,7 +3111,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.ka* StringMapIteratorValue(std.jv.iterator* a)
+	internal unsafe static std.StringMapPair* StringMapIteratorValue(std.jv.iterator* a)
 	{
 		return StringMapConstIteratorValue((std.jv.const_iterator*)a);
 	}
@@ -3132,23 +3132,23 @@ internal partial class Module1
 		return *(int*)((nint)a + 4) == *(int*)((nint)_Right + 4);
 	}
 
-	internal unsafe static CallEvent** CallEventIteratorDeref(std.jd* a)
+	internal unsafe static CallEvent** CallEventIteratorDeref(std.CallEventIterator* a)
 	{
-		return CallEventConstIteratorDeref((std.iz*)a);
+		return CallEventConstIteratorDeref((std.CallEventConstIterator*)a);
 	}
 
-	internal unsafe static uint PtrVectorMaxSize(std.gl* a)
+	internal unsafe static uint PtrVectorMaxSize(std.PtrVector* a)
 	{
 		return GuardThreeMaxSize((std.GuardThree*)((nint)a + 8));
 	}
 
-	internal unsafe static std.fw** GuardThreeAllocate(std.GuardThree* a, uint _Count)
+	internal unsafe static std.CharVector** GuardThreeAllocate(std.GuardThree* a, uint _Count)
 	{
 		return PtrAllocate(_Count, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CharVectorBuy(std.fw* a, uint _Capacity)
+	internal unsafe static bool CharVectorBuy(std.CharVector* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -3166,7 +3166,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(sbyte**)((nint)a + 12) = CharAllocatorAllocate((std.bm*)((nint)a + 8), _Capacity);
+				*(sbyte**)((nint)a + 12) = CharAllocatorAllocate((std.CharAllocator*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity;
 			}
@@ -3175,30 +3175,30 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CharVectorDestroyRange(std.fw* a, sbyte* _First, sbyte* _Last)
+	internal unsafe static void CharVectorDestroyRange(std.CharVector* a, sbyte* _First, sbyte* _Last)
 	{
-		CharDestroyRange(_First, _Last, (std.bm*)((nint)a + 8));
+		CharDestroyRange(_First, _Last, (std.CharAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static sbyte* CharVectorFill(std.fw* a, sbyte* _Ptr, uint _Count, sbyte* _Val)
+	internal unsafe static sbyte* CharVectorFill(std.CharVector* a, sbyte* _Ptr, uint _Count, sbyte* _Val)
 	{
-		CharUninitFill(_Ptr, _Count, _Val, (std.bm*)((nint)a + 8));
+		CharUninitFill(_Ptr, _Count, _Val, (std.CharAllocator*)((nint)a + 8));
 		return (sbyte*)((nint)_Ptr + (int)_Count);
 	}
 
-	internal unsafe static std.et* PtrConstIteratorInit(std.et* a, std.fw** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.PtrConstIterator* PtrConstIteratorInit(std.PtrConstIterator* a, std.CharVector** _Ptr, std._Container_base_aux* _Pvector)
 	{
-		PtrRanitInit((std.hg*)a);
+		PtrRanitInit((std.PtrRanit*)a);
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16))))
 		{
 			_invalid_parameter_noinfo();
 		}
 		IteratorBaseAdopt((std._Iterator_base_aux*)a, _Pvector);
-		*(std.fw***)((nint)a + 4) = _Ptr;
+		*(std.CharVector***)((nint)a + 4) = _Ptr;
 		return a;
 	}
 
-	internal unsafe static int PtrConstIteratorDiff(std.et* a, std.et* _Right)
+	internal unsafe static int PtrConstIteratorDiff(std.PtrConstIterator* a, std.PtrConstIterator* _Right)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a) || !IteratorBaseSameContainer((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
 		{
@@ -3242,24 +3242,24 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.kf* TreeAllocatorInit(std.kf* a, std.kf* b)
+	internal static unsafe std.TreeAllocator* TreeAllocatorInit(std.TreeAllocator* a, std.TreeAllocator* b)
 	{
 		return a;
 	}
 
-	internal unsafe static void NodeDeallocate(std.kn* a, std.kd._Node* _Ptr, uint __unnamed001)
+	internal unsafe static void NodeDeallocate(std.NodeAllocator* a, std.kd._Node* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static void NodePtrDestroy(std.ko* a, std.kd._Node** _Ptr)
+	internal unsafe static void NodePtrDestroy(std.NodePtrAllocator* a, std.kd._Node** _Ptr)
 	{
 		NodePtrDestroyValue(_Ptr);
 	}
 
 	internal unsafe static std.jv.const_iterator* StringMapConstIteratorInit(std.jv.const_iterator* a, std.kd._Node* _Pnode, std.jv* _Plist)
 	{
-		TreeIteratorBaseInit((std.kp*)a);
+		TreeIteratorBaseInit((std.TreeIteratorBase*)a);
 		*(std.kd._Node**)((nint)a + 4) = _Pnode;
 		if (_Plist == null)
 		{
@@ -3269,7 +3269,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.ka* StringMapConstIteratorValue(std.jv.const_iterator* a)
+	internal unsafe static std.StringMapPair* StringMapConstIteratorValue(std.jv.const_iterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3280,7 +3280,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		std.ka* result = TreeValue(*(std.kd._Node**)((nint)a + 4));
+		std.StringMapPair* result = TreeValue(*(std.kd._Node**)((nint)a + 4));
 		return result;
 	}
 
@@ -3321,7 +3321,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static int FrameConstIteratorDiff(std.iy* a, std.iy* _Right)
+	internal unsafe static int FrameConstIteratorDiff(std.FrameConstIterator* a, std.FrameConstIterator* _Right)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a) || !IteratorBaseSameContainer((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
 		{
@@ -3331,12 +3331,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool FrameConstIteratorNotEqual(std.iy* a, std.iy* _Right)
+	internal unsafe static bool FrameConstIteratorNotEqual(std.FrameConstIterator* a, std.FrameConstIterator* _Right)
 	{
 		return !FrameConstIteratorEqual(a, _Right);
 	}
 
-	internal unsafe static CallEvent** CallEventConstIteratorDeref(std.iz* a)
+	internal unsafe static CallEvent** CallEventConstIteratorDeref(std.CallEventConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3350,25 +3350,25 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.hg* PtrRanitInit(std.hg* a)
+	internal unsafe static std.PtrRanit* PtrRanitInit(std.PtrRanit* a)
 	{
-		PtrRanitBaseInit((std.hh*)a);
+		PtrRanitBaseInit((std.PtrRanitBase*)a);
 		return a;
 	}
 
-	internal unsafe static std.kp* TreeIteratorBaseInit(std.kp* a)
+	internal unsafe static std.TreeIteratorBase* TreeIteratorBaseInit(std.TreeIteratorBase* a)
 	{
-		TreeIteratorBaseAuxInit((std.kq*)a);
+		TreeIteratorBaseAuxInit((std.TreeIteratorBaseAux*)a);
 		return a;
 	}
 
-	internal unsafe static std.hh* PtrRanitBaseInit(std.hh* a)
+	internal unsafe static std.PtrRanitBase* PtrRanitBaseInit(std.PtrRanitBase* a)
 	{
 		IteratorBaseInit((std._Iterator_base_aux*)a);
 		return a;
 	}
 
-	internal unsafe static std.kq* TreeIteratorBaseAuxInit(std.kq* a)
+	internal unsafe static std.TreeIteratorBaseAux* TreeIteratorBaseAuxInit(std.TreeIteratorBaseAux* a)
 	{
 		IteratorBaseInit((std._Iterator_base_aux*)a);
 		return a;
@@ -3389,14 +3389,14 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint CharVectorMaxSize(std.fw* a)
+	internal unsafe static uint CharVectorMaxSize(std.CharVector* a)
 	{
-		return CharAllocatorMaxSize((std.bm*)((nint)a + 8));
+		return CharAllocatorMaxSize((std.CharAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static std.gm* PtrIteratorAdvance(std.gm* a, int _Off)
+	internal unsafe static std.PtrIterator* PtrIteratorAdvance(std.PtrIterator* a, int _Off)
 	{
-		PtrConstIteratorAdvance((std.et*)a, _Off);
+		PtrConstIteratorAdvance((std.PtrConstIterator*)a, _Off);
 		return a;
 	}
 
@@ -3405,9 +3405,9 @@ internal partial class Module1
 		return (sbyte*)((nint)_Pnode + 37);
 	}
 
-	internal unsafe static std.ka* TreeValue(std.kd._Node* _Pnode)
+	internal unsafe static std.StringMapPair* TreeValue(std.kd._Node* _Pnode)
 	{
-		return (std.ka*)((nint)_Pnode + 12);
+		return (std.StringMapPair*)((nint)_Pnode + 12);
 	}
 
 	/// <summary>
@@ -3448,7 +3448,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool FrameConstIteratorEqual(std.iy* a, std.iy* _Right)
+	internal unsafe static bool FrameConstIteratorEqual(std.FrameConstIterator* a, std.FrameConstIterator* _Right)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a) || !IteratorBaseSameContainer((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
 		{
@@ -3457,7 +3457,7 @@ internal partial class Module1
 		return *(int*)((nint)a + 4) == *(int*)((nint)_Right + 4);
 	}
 
-	internal unsafe static std.et* PtrConstIteratorAdvance(std.et* a, int _Off)
+	internal unsafe static std.PtrConstIterator* PtrConstIteratorAdvance(std.PtrConstIterator* a, int _Off)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3489,8 +3489,8 @@ internal partial class Module1
 			// The left link must be read before the node is freed, because the next step of the
 			// loop starts from it.
 			ptr = *TreeLeft(ptr);
-			NodeDestroy((std.kn*)((nint)a + 12), _Rootnode);
-			NodeDeallocate((std.kn*)((nint)a + 12), _Rootnode, 1u);
+			NodeDestroy((std.NodeAllocator*)((nint)a + 12), _Rootnode);
+			NodeDeallocate((std.NodeAllocator*)((nint)a + 12), _Rootnode, 1u);
 			_Rootnode = ptr;
 		}
 	}
@@ -3559,17 +3559,17 @@ internal partial class Module1
 		*TreeParent(_Wherenode) = ptr;
 	}
 
-	internal unsafe static std.kd._Node* NodeAllocate(std.kn* a, uint _Count)
+	internal unsafe static std.kd._Node* NodeAllocate(std.NodeAllocator* a, uint _Count)
 	{
 		return NodeAllocate(_Count, 0);
 	}
 
-	internal unsafe static void NodeDestroy(std.kn* a, std.kd._Node* _Ptr)
+	internal unsafe static void NodeDestroy(std.NodeAllocator* a, std.kd._Node* _Ptr)
 	{
 		NodeDestroyValue(_Ptr);
 	}
 
-	internal unsafe static void NodePtrConstruct(std.ko* a, std.kd._Node** _Ptr, std.kd._Node** _Val)
+	internal unsafe static void NodePtrConstruct(std.NodePtrAllocator* a, std.kd._Node** _Ptr, std.kd._Node** _Val)
 	{
 		NodePtrConstructValue(_Ptr, _Val);
 	}
@@ -3579,27 +3579,27 @@ internal partial class Module1
 		return *(std.kd._Node**)((nint)a + 4);
 	}
 
-	internal unsafe static std.fw** PtrVectorUcopy(std.gl* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
+	internal unsafe static std.CharVector** PtrVectorUcopy(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Ptr)
 	{
 		return PtrUninitCopy(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
 
-	internal unsafe static ew* FrameVectorUmove(std.gj* a, ew* _First, ew* _Last, ew* _Ptr)
+	internal unsafe static FrameRef* FrameVectorUmove(std.FrameVector* a, FrameRef* _First, FrameRef* _Last, FrameRef* _Ptr)
 	{
 		return FrameUninitMove(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static std.fw** PtrVectorUmove(std.gl* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
+	internal unsafe static std.CharVector** PtrVectorUmove(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Ptr)
 	{
 		return PtrUninitMove(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
 
-	internal static unsafe std.hf* AuxAllocatorFromGuardThree(std.hf* a, std.GuardThree* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromGuardThree(std.AuxAllocator* a, std.GuardThree* b)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hf* AuxAllocatorFromChar(std.hf* a, std.bm* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromChar(std.AuxAllocator* a, std.CharAllocator* b)
 	{
 		return a;
 	}
@@ -3618,12 +3618,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.ko* NodePtrAllocatorFromTree(std.ko* a, std.kf* b)
+	internal static unsafe std.NodePtrAllocator* NodePtrAllocatorFromTree(std.NodePtrAllocator* a, std.TreeAllocator* b)
 	{
 		return a;
 	}
 
-	internal static unsafe std.kn* NodeAllocatorFromTree(std.kn* a, std.kf* b)
+	internal static unsafe std.NodeAllocator* NodeAllocatorFromTree(std.NodeAllocator* a, std.TreeAllocator* b)
 	{
 		return a;
 	}
@@ -3646,7 +3646,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.hf* AuxAllocatorFromTree(std.hf* a, std.kf* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromTree(std.AuxAllocator* a, std.TreeAllocator* b)
 	{
 		return a;
 	}
@@ -3663,29 +3663,29 @@ internal partial class Module1
 
 	internal unsafe static void NodeDestruct(std.kd._Node* a)
 	{
-		StringMapPairDestroy((std.ka*)((nint)a + 12));
+		StringMapPairDestroy((std.StringMapPair*)((nint)a + 12));
 	}
 
-	internal unsafe static std.fw** PtrCheckedBase(std.fw*** _It)
+	internal unsafe static std.CharVector** PtrCheckedBase(std.CharVector*** _It)
 	{
 		return PtrCheckedBase(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std.random_access_iterator_tag* PtrIterCategory(std.random_access_iterator_tag* a, std.fw*** b, std.fw*** e)
+	internal unsafe static std.random_access_iterator_tag* PtrIterCategory(std.random_access_iterator_tag* a, std.CharVector*** b, std.CharVector*** e)
 	{
 		return a;
 	}
 
-	internal unsafe static std._Scalar_ptr_iterator_tag PtrPtrCategory(std.fw*** a, std.fw*** b)
+	internal unsafe static std._Scalar_ptr_iterator_tag PtrPtrCategory(std.CharVector*** a, std.CharVector*** b)
 	{
 		std._Scalar_ptr_iterator_tag result = default(std._Scalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static std.fw** PtrCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.CharVector** PtrCopy(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int num = (int)((nint)_Last - (nint)_First >> 2);
-		std.fw** result = (std.fw**)((nint)_Dest + num * 4);
+		std.CharVector** result = (std.CharVector**)((nint)_Dest + num * 4);
 		if (num > 0)
 		{
 			memmove_s(_Dest, (uint)(num * 4), _First, (uint)(num * 4));
@@ -3693,50 +3693,50 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static ew* FrameRefCheckedBase(ew** _It)
+	internal unsafe static FrameRef* FrameRefCheckedBase(FrameRef** _It)
 	{
 		return FrameRefCheckedBase(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std.random_access_iterator_tag* FrameRefIterCategory(std.random_access_iterator_tag* a, ew** b, ew** e)
+	internal unsafe static std.random_access_iterator_tag* FrameRefIterCategory(std.random_access_iterator_tag* a, FrameRef** b, FrameRef** e)
 	{
 		return a;
 	}
 
-	internal unsafe static void PtrDestroyRange(std.fw** _First, std.fw** _Last, std.GuardThree* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void PtrDestroyRange(std.CharVector** _First, std.CharVector** _Last, std.GuardThree* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
-	internal unsafe static void PtrUninitFill(std.fw** _First, uint _Count, std.fw** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static void PtrUninitFill(std.CharVector** _First, uint _Count, std.CharVector** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		PtrFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static void FrameRefFill(ew* _First, ew* _Last, ew* _Val)
+	internal unsafe static void FrameRefFill(FrameRef* _First, FrameRef* _Last, FrameRef* _Val)
 	{
 		while (_First != _Last)
 		{
 			FrameRefAssign(_First, _Val);
-			_First = (ew*)((nint)_First + 4);
+			_First = (FrameRef*)((nint)_First + 4);
 		}
 	}
 
-	internal unsafe static std._Undefined_move_tag FrameRefMoveCategory(ew** a)
+	internal unsafe static std._Undefined_move_tag FrameRefMoveCategory(FrameRef** a)
 	{
 		std._Undefined_move_tag result = default(std._Undefined_move_tag);
 		return result;
 	}
 
-	internal unsafe static void PtrFill(std.fw** _First, std.fw** _Last, std.fw** _Val)
+	internal unsafe static void PtrFill(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Val)
 	{
 		while (_First != _Last)
 		{
 			*(int*)_First = *(int*)_Val;
-			_First = (std.fw**)((nint)_First + 4);
+			_First = (std.CharVector**)((nint)_First + 4);
 		}
 	}
 
-	internal unsafe static std._Undefined_move_tag PtrMoveCategory(std.fw*** a)
+	internal unsafe static std._Undefined_move_tag PtrMoveCategory(std.CharVector*** a)
 	{
 		std._Undefined_move_tag result = default(std._Undefined_move_tag);
 		return result;
@@ -3748,30 +3748,30 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CharDestroyRange(sbyte* _First, sbyte* _Last, std.bm* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void CharDestroyRange(sbyte* _First, sbyte* _Last, std.CharAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
-	internal unsafe static void CharUninitFill(sbyte* _First, uint _Count, sbyte* _Val, std.bm* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static void CharUninitFill(sbyte* _First, uint _Count, sbyte* _Val, std.CharAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		CharFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static ew* FrameRefAssign(ew* a, ew* r)
+	internal unsafe static FrameRef* FrameRefAssign(FrameRef* a, FrameRef* r)
 	{
-		ew* pResult = FrameRefAssignPointer(a, *(int*)r);
+		FrameRef* pResult = FrameRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
-	internal unsafe static std.fw** PtrCheckedBase(std.fw*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static std.CharVector** PtrCheckedBase(std.CharVector*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return *_It;
 	}
 
-	internal unsafe static std.fw** PtrUncheckedCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.CharVector** PtrUncheckedCopy(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		uint num = (uint)(int)((nint)_Last - (nint)_First >> 2);
-		std.fw** result = (std.fw**)((nint)_Dest + (int)(num * 4u));
+		std.CharVector** result = (std.CharVector**)((nint)_Dest + (int)(num * 4u));
 		if (num > 0u)
 		{
 			memmove_s(_Dest, num * 4u, _First, num * 4u);
@@ -3779,36 +3779,36 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static ew* FrameRefCheckedBase(ew** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static FrameRef* FrameRefCheckedBase(FrameRef** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return *_It;
 	}
 
-	internal unsafe static ew* FrameRefCopy(ew* _First, ew* _Last, ew* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static FrameRef* FrameRefCopy(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		while (_First != _Last)
 		{
 			FrameRefAssign(_Dest, _First);
-			_Dest = (ew*)((nint)_Dest + 4);
-			_First = (ew*)((nint)_First + 4);
+			_Dest = (FrameRef*)((nint)_Dest + 4);
+			_First = (FrameRef*)((nint)_First + 4);
 		}
 		return _Dest;
 	}
 
-	internal unsafe static ew* FrameRefUmove(ew* _First, ew* _Last, ew* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static FrameRef* FrameRefUmove(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return FrameUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
-	internal unsafe static std.fw** PtrUmove(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.CharVector** PtrUmove(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return PtrUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
-	internal unsafe static std.fw** PtrCopyBackward(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.CharVector** PtrCopyBackward(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int num = (int)((nint)_Last - (nint)_First >> 2);
-		std.fw** ptr = (std.fw**)((nint)_Dest - num * 4);
+		std.CharVector** ptr = (std.CharVector**)((nint)_Dest - num * 4);
 		if (num > 0)
 		{
 			memmove_s(ptr, (uint)(num * 4), _First, (uint)(num * 4));
@@ -3816,7 +3816,7 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static std.random_access_iterator_tag* PtrIterCategorySingle(std.random_access_iterator_tag* a, std.fw*** b)
+	internal unsafe static std.random_access_iterator_tag* PtrIterCategorySingle(std.random_access_iterator_tag* a, std.CharVector*** b)
 	{
 		return a;
 	}
@@ -3825,12 +3825,12 @@ internal partial class Module1
 	/// Walks from the back, so overlapping ranges shifted toward higher addresses are read before
 	/// they are overwritten.
 	/// </summary>
-	internal unsafe static ew* FrameRefCopyBackward(ew* _First, ew* _Last, ew* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static FrameRef* FrameRefCopyBackward(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		while (_First != _Last)
 		{
-			_Last = (ew*)((nint)_Last - 4);
-			_Dest = (ew*)((nint)_Dest - 4);
+			_Last = (FrameRef*)((nint)_Last - 4);
+			_Dest = (FrameRef*)((nint)_Dest - 4);
 			FrameRefAssign(_Dest, _Last);
 		}
 		return _Dest;
@@ -3841,13 +3841,13 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void PtrFillN(std.fw** _First, uint _Count, std.fw** _Val, std._Range_checked_iterator_tag __unnamed003)
+	internal unsafe static void PtrFillN(std.CharVector** _First, uint _Count, std.CharVector** _Val, std._Range_checked_iterator_tag __unnamed003)
 	{
 		while (0u < _Count)
 		{
 			*(int*)_First = *(int*)_Val;
 			_Count = _Count - 1u;
-			_First = (std.fw**)((nint)_First + 4);
+			_First = (std.CharVector**)((nint)_First + 4);
 		}
 	}
 
@@ -3871,7 +3871,7 @@ internal partial class Module1
 		return *_It;
 	}
 
-	internal unsafe static ICookieVisitor CookieVisitorRootGet(gd* a)
+	internal unsafe static ICookieVisitor CookieVisitorRootGet(CookieVisitorRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -3900,7 +3900,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringEquals(bk* a, bk* str)
+	internal unsafe static bool CefStringEquals(CefString* a, CefString* str)
 	{
 		return CefStringCompare(a, str) == 0;
 	}
@@ -3910,7 +3910,7 @@ internal partial class Module1
 	/// when both sides hold text is the UTF-16 text compared. StringLess uses this, so it sets the
 	/// map's key order.
 	/// </summary>
-	internal unsafe static int CefStringCompare(bk* a, bk* str)
+	internal unsafe static int CefStringCompare(CefString* a, CefString* str)
 	{
 		int result;
 		if (CefStringIsEmpty(a) && CefStringIsEmpty(str))
@@ -3932,30 +3932,30 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static _cef_string_utf16_t* CefStringGetStruct(bk* a)
+	internal unsafe static _cef_string_utf16_t* CefStringGetStruct(CefString* a)
 	{
 		return *(_cef_string_utf16_t**)((nint)a + 4);
 	}
 
-	internal unsafe static IRenderWebBrowser RenderWebBrowserRootGet(ln* a)
+	internal unsafe static IRenderWebBrowser RenderWebBrowserRootGet(RenderWebBrowserRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (IRenderWebBrowser)gCHandle.Target;
 	}
 
-	internal unsafe static bk* TreeKey(std.kd._Node* _Pnode)
+	internal unsafe static CefString* TreeKey(std.kd._Node* _Pnode)
 	{
 		return PairKey(TreeValue(_Pnode));
 	}
 
-	internal unsafe static bk* PairKey(std.ka* _Val)
+	internal unsafe static CefString* PairKey(std.StringMapPair* _Val)
 	{
-		return (bk*)_Val;
+		return (CefString*)_Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool StringLess(std.jw* a, bk* _Left, bk* _Right)
+	internal unsafe static bool StringLess(std.StringKeyLess* a, CefString* _Left, CefString* _Right)
 	{
 		return CefStringLess(_Left, _Right);
 	}
@@ -3967,14 +3967,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringLess(bk* a, bk* str)
+	internal unsafe static bool CefStringLess(CefString* a, CefString* str)
 	{
 		return CefStringCompare(a, str) < 0;
 	}
 
 	internal unsafe static uint StringMapMaxSize(std.jv* a)
 	{
-		return TreeAllocatorMaxSize((std.kf*)((nint)a + 20));
+		return TreeAllocatorMaxSize((std.TreeAllocator*)((nint)a + 20));
 	}
 
 	internal unsafe static std.jv.const_iterator* StringMapConstIteratorDecrement(std.jv.const_iterator* a)
@@ -3983,7 +3983,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static uint TreeAllocatorMaxSize(std.kf* a)
+	internal unsafe static uint TreeAllocatorMaxSize(std.TreeAllocator* a)
 	{
 		uint num = 178956970u;
 		uint result;
@@ -4099,7 +4099,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void SchemeHandlerCancel(SchemeHandlerWrapper* a)
 	{
-		StreamRootAssign((gb*)((nint)a + 12), null);
+		StreamRootAssign((StreamRoot*)((nint)a + 12), null);
 	}
 
 	/// <summary>
@@ -4109,21 +4109,21 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int SchemeHandlerGetSize(SchemeHandlerWrapper* a)
 	{
-		if (StreamRootGet((gb*)((nint)a + 12)) == null)
+		if (StreamRootGet((StreamRoot*)((nint)a + 12)) == null)
 		{
 			return 0;
 		}
-		if (StreamRootArrow((gb*)((nint)a + 12)).CanSeek)
+		if (StreamRootArrow((StreamRoot*)((nint)a + 12)).CanSeek)
 		{
-			StreamRootArrow((gb*)((nint)a + 12)).Seek(0L, SeekOrigin.End);
-			int position = (int)StreamRootArrow((gb*)((nint)a + 12)).Position;
-			StreamRootArrow((gb*)((nint)a + 12)).Seek(0L, SeekOrigin.Begin);
+			StreamRootArrow((StreamRoot*)((nint)a + 12)).Seek(0L, SeekOrigin.End);
+			int position = (int)StreamRootArrow((StreamRoot*)((nint)a + 12)).Position;
+			StreamRootArrow((StreamRoot*)((nint)a + 12)).Seek(0L, SeekOrigin.Begin);
 			return position;
 		}
 		return -1;
 	}
 
-	internal unsafe static ga* SchemeHandlerRootInit(ga* a, ISchemeHandler t)
+	internal unsafe static SchemeHandlerRoot* SchemeHandlerRootInit(SchemeHandlerRoot* a, ISchemeHandler t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(void**)a = intPtr.ToPointer();
@@ -4131,7 +4131,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void SchemeHandlerRootFree(ga* a)
+	internal unsafe static void SchemeHandlerRootFree(SchemeHandlerRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -4139,14 +4139,14 @@ internal partial class Module1
 		*(int*)a = 0;
 	}
 
-	internal unsafe static ISchemeHandler SchemeHandlerRootGet(ga* a)
+	internal unsafe static ISchemeHandler SchemeHandlerRootGet(SchemeHandlerRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (ISchemeHandler)gCHandle.Target;
 	}
 
-	internal unsafe static ISchemeHandler SchemeHandlerRootArrow(ga* a)
+	internal unsafe static ISchemeHandler SchemeHandlerRootArrow(SchemeHandlerRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -4154,7 +4154,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gb* StreamRootInit(gb* a)
+	internal unsafe static StreamRoot* StreamRootInit(StreamRoot* a)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(void**)a = intPtr.ToPointer();
@@ -4162,7 +4162,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static gb* StreamRootAssign(gb* a, Stream t)
+	internal unsafe static StreamRoot* StreamRootAssign(StreamRoot* a, Stream t)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -4170,33 +4170,33 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static Stream StreamRootGet(gb* a)
+	internal unsafe static Stream StreamRootGet(StreamRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (Stream)gCHandle.Target;
 	}
 
-	internal unsafe static Stream StreamRootArrow(gb* a)
+	internal unsafe static Stream StreamRootArrow(StreamRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (Stream)gCHandle.Target;
 	}
 
-	internal unsafe static ISchemeHandlerFactory SchemeFactoryRootGet(gc* a)
+	internal unsafe static ISchemeHandlerFactory SchemeFactoryRootGet(SchemeFactoryRoot* a)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)intPtr;
 		return (ISchemeHandlerFactory)gCHandle.Target;
 	}
 
-	internal unsafe static CefSchemeHandlerCallback* SchemeCallbackRefGet(ht* a)
+	internal unsafe static CefSchemeHandlerCallback* SchemeCallbackRefGet(SchemeCallbackRef* a)
 	{
 		return *(CefSchemeHandlerCallback**)a;
 	}
 
-	internal unsafe static SchemeHandlerWrapper* SchemeHandlerWrapperRefGet(mv* a)
+	internal unsafe static SchemeHandlerWrapper* SchemeHandlerWrapperRefGet(SchemeHandlerWrapperRef* a)
 	{
 		return *(SchemeHandlerWrapper**)a;
 	}
@@ -4228,7 +4228,7 @@ internal partial class Module1
 	/// copy must each be freed.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe ea* GcRootInit(ea* a, ea* r)
+	internal static unsafe GcRoot* GcRootInit(GcRoot* a, GcRoot* r)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)r);
 		GCHandle gCHandle = (GCHandle)intPtr;
@@ -4237,45 +4237,45 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ew* FrameRefInit(ew* a)
+	internal unsafe static FrameRef* FrameRefInit(FrameRef* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static CefFrame* FrameRefArrow(ew* a)
+	internal unsafe static CefFrame* FrameRefArrow(FrameRef* a)
 	{
 		return *(CefFrame**)a;
 	}
 
-	internal unsafe static CefV8Context* V8ContextRefArrow(fa* cptr)
+	internal unsafe static CefV8Context* V8ContextRefArrow(V8ContextRef* cptr)
 	{
 		return *(CefV8Context**)cptr;
 	}
 
-	internal unsafe static dv* V8ValueRefInit(dv* a)
+	internal unsafe static V8ValueRef* V8ValueRefInit(V8ValueRef* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static nf* V8ExceptionRefInit(nf* a)
+	internal unsafe static V8ExceptionRef* V8ExceptionRefInit(V8ExceptionRef* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static CefV8Exception* V8ExceptionRefGet(nf* a)
+	internal unsafe static CefV8Exception* V8ExceptionRefGet(V8ExceptionRef* a)
 	{
 		return *(CefV8Exception**)a;
 	}
 
-	internal unsafe static CefV8Exception* V8ExceptionRefArrow(nf* a)
+	internal unsafe static CefV8Exception* V8ExceptionRefArrow(V8ExceptionRef* a)
 	{
 		return *(CefV8Exception**)a;
 	}
 
-	internal unsafe static void ExecuteMessageExecute(nh* a, cef_thread_id_t threadId)
+	internal unsafe static void ExecuteMessageExecute(ExecuteMessage* a, cef_thread_id_t threadId)
 	{
 		if (*(int*)((nint)a + 8) != 0)
 		{
@@ -4283,37 +4283,37 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static int ExecuteMessageAddRef(nh* a)
+	internal unsafe static int ExecuteMessageAddRef(ExecuteMessage* a)
 	{
 		return RefCountIncrement((CefRefCount*)((nint)a + -44 + 36));
 	}
 
-	internal unsafe static int ExecuteMessageGetRefCt(nh* a)
+	internal unsafe static int ExecuteMessageGetRefCt(ExecuteMessage* a)
 	{
 		return RefCountGet((CefRefCount*)((nint)a + -44 + 36));
 	}
 
-	internal unsafe static void ExecuteMessageBaseDestroy(nh* a)
+	internal unsafe static void ExecuteMessageBaseDestroy(ExecuteMessage* a)
 	{
-		ExecuteMessageDestroy((nh*)((nint)a + 44));
+		ExecuteMessageDestroy((ExecuteMessage*)((nint)a + 44));
 		CefBaseDestroy((CefBase*)((nint)a + 44));
 	}
 
-	internal static unsafe ni* ScriptCoreTraitsInit(ni* a)
+	internal static unsafe ScriptCoreTraits* ScriptCoreTraitsInit(ScriptCoreTraits* a)
 	{
 		return a;
 	}
 
-	internal unsafe static void ScriptCoreTraitsDestroy(ni* wrapper)
+	internal unsafe static void ScriptCoreTraitsDestroy(ScriptCoreTraits* wrapper)
 	{
 	}
 
-	internal unsafe static void ScriptCoreTraitsAddRef(ni* a, ScriptCore* obj)
+	internal unsafe static void ScriptCoreTraitsAddRef(ScriptCoreTraits* a, ScriptCore* obj)
 	{
 		ScriptCoreAddRef(obj);
 	}
 
-	internal unsafe static void ScriptCoreTraitsRelease(ni* a, ScriptCore* obj)
+	internal unsafe static void ScriptCoreTraitsRelease(ScriptCoreTraits* a, ScriptCore* obj)
 	{
 		ScriptCoreRelease(obj);
 	}
@@ -4363,7 +4363,7 @@ internal partial class Module1
 		}
 		try
 		{
-			StreamRootArrow((gb*)((nint)a + 8)).Seek(offset, origin);
+			StreamRootArrow((StreamRoot*)((nint)a + 8)).Seek(offset, origin);
 		}
 		catch (Exception)
 		{
@@ -4374,7 +4374,7 @@ internal partial class Module1
 
 	internal unsafe static long StreamAdapterTell(StreamAdapter* a)
 	{
-		return StreamRootArrow((gb*)((nint)a + 8)).Position;
+		return StreamRootArrow((StreamRoot*)((nint)a + 8)).Position;
 	}
 
 	/// <summary>
@@ -4384,7 +4384,7 @@ internal partial class Module1
 	internal unsafe static int StreamAdapterEof(StreamAdapter* a)
 	{
 		int num;
-		if (StreamRootArrow((gb*)((nint)a + 8)).Length == StreamRootArrow((gb*)((nint)a + 8)).Position)
+		if (StreamRootArrow((StreamRoot*)((nint)a + 8)).Length == StreamRootArrow((StreamRoot*)((nint)a + 8)).Position)
 		{
 			num = 1;
 		}
@@ -4404,17 +4404,17 @@ internal partial class Module1
 		return new string(*(char**)cefStr);
 	}
 
-	internal unsafe static string ToManagedString(bk* cefStr)
+	internal unsafe static string ToManagedString(CefString* cefStr)
 	{
 		return new string(CefStringStr(cefStr));
 	}
 
-	internal unsafe static string StdStringToManaged(std.af* s)
+	internal unsafe static string StdStringToManaged(std.@string* s)
 	{
 		return new string(StdStringCStr(s));
 	}
 
-	internal unsafe static CefV8Value* V8ValueRefArrow(dv* a)
+	internal unsafe static CefV8Value* V8ValueRefArrow(V8ValueRef* a)
 	{
 		return *(CefV8Value**)a;
 	}
@@ -4423,28 +4423,28 @@ internal partial class Module1
 	/// Elements here are 12 bytes wide, so the size divides by 12 rather than shifting. Example: a
 	/// 36-byte span holds 3 strings.
 	/// </summary>
-	internal unsafe static uint CefStringVectorSize(std.om* a)
+	internal unsafe static uint CefStringVectorSize(std.CefStringVector* a)
 	{
 		return (uint)((*(int*)((nint)a + 16) - *(int*)((nint)a + 12)) / 12);
 	}
 
-	internal unsafe static bk* CefStringVectorAt(std.om* a, uint _Pos)
+	internal unsafe static CefString* CefStringVectorAt(std.CefStringVector* a, uint _Pos)
 	{
 		if (_Pos >= CefStringVectorSize(a))
 		{
 			_invalid_parameter_noinfo();
 		}
-		bk* result = (bk*)(*(int*)((nint)a + 12) + (int)(_Pos * 12u));
+		CefString* result = (CefString*)(*(int*)((nint)a + 12) + (int)(_Pos * 12u));
 		return result;
 	}
 
-	internal unsafe static void CefStringVectorValDestroy(std.os* a)
+	internal unsafe static void CefStringVectorValDestroy(std.CefStringVectorVal* a)
 	{
 		cal((std.ot*)a);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CefStringVectorBuy(std.om* a, uint _Capacity)
+	internal unsafe static bool CefStringVectorBuy(std.CefStringVector* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -4462,7 +4462,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(bk**)((nint)a + 12) = CefStringAllocatorAllocate((std.oo*)((nint)a + 8), _Capacity);
+				*(CefString**)((nint)a + 12) = CefStringAllocatorAllocate((std.CefStringAllocator*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 12;
 			}
@@ -4471,45 +4471,45 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CefStringVectorTidy(std.om* a)
+	internal unsafe static void CefStringVectorTidy(std.CefStringVector* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
-			CefStringVectorDestroyRange(a, *(bk**)((nint)a + 12), *(bk**)((nint)a + 16));
-			CefStringAllocatorDeallocate((std.oo*)((nint)a + 8), *(bk**)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 12));
+			CefStringVectorDestroyRange(a, *(CefString**)((nint)a + 12), *(CefString**)((nint)a + 16));
+			CefStringAllocatorDeallocate((std.CefStringAllocator*)((nint)a + 8), *(CefString**)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 12));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static std.oo* CefStringAllocatorInit(std.oo* a)
+	internal unsafe static std.CefStringAllocator* CefStringAllocatorInit(std.CefStringAllocator* a)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	internal static unsafe std.oo* CefStringAllocatorInit(std.oo* a, std.oo* b)
+	internal static unsafe std.CefStringAllocator* CefStringAllocatorInit(std.CefStringAllocator* a, std.CefStringAllocator* b)
 	{
 		return a;
 	}
 
-	internal unsafe static uint CefStringVectorMaxSize(std.om* a)
+	internal unsafe static uint CefStringVectorMaxSize(std.CefStringVector* a)
 	{
-		return CefStringAllocatorMaxSize((std.oo*)((nint)a + 8));
+		return CefStringAllocatorMaxSize((std.CefStringAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static void CefStringVectorDestroyRange(std.om* a, bk* _First, bk* _Last)
+	internal unsafe static void CefStringVectorDestroyRange(std.CefStringVector* a, CefString* _First, CefString* _Last)
 	{
-		CefStringDestroyRange(_First, _Last, (std.oo*)((nint)a + 8));
+		CefStringDestroyRange(_First, _Last, (std.CefStringAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static void CefStringAllocatorDeallocate(std.oo* a, bk* _Ptr, uint __unnamed001)
+	internal unsafe static void CefStringAllocatorDeallocate(std.CefStringAllocator* a, CefString* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static bk* CefStringAllocatorAllocate(std.oo* a, uint _Count)
+	internal unsafe static CefString* CefStringAllocatorAllocate(std.CefStringAllocator* a, uint _Count)
 	{
 		return CefStringAllocate(_Count, 0);
 	}
@@ -4518,7 +4518,7 @@ internal partial class Module1
 	/// 357913941 is 0xFFFFFFFF / 12 rounded down, matching the 12-byte stride used by
 	/// CefStringVectorAt.
 	/// </summary>
-	internal unsafe static uint CefStringAllocatorMaxSize(std.oo* a)
+	internal unsafe static uint CefStringAllocatorMaxSize(std.CefStringAllocator* a)
 	{
 		uint num = 357913941u;
 		uint result;
@@ -4533,27 +4533,27 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.hf* AuxAllocatorFromCefString(std.hf* a, std.oo* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromCefString(std.AuxAllocator* a, std.CefStringAllocator* b)
 	{
 		return a;
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag CefStringPtrCategory(bk** a, bk** b)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag CefStringPtrCategory(CefString** a, CefString** b)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void CefStringDestroyRange(bk* _First, bk* _Last, std.oo* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void CefStringDestroyRange(CefString* _First, CefString* _Last, std.CefStringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		while (_First != _Last)
 		{
 			CefStringAllocatorDestroy(_Al, _First);
-			_First = (bk*)((nint)_First + 12);
+			_First = (CefString*)((nint)_First + 12);
 		}
 	}
 
-	internal unsafe static void CefStringAllocatorDestroy(std.oo* a, bk* _Ptr)
+	internal unsafe static void CefStringAllocatorDestroy(std.CefStringAllocator* a, CefString* _Ptr)
 	{
 		CefStringDestroy(_Ptr);
 	}
@@ -4659,14 +4659,14 @@ internal partial class Module1
 
 	internal unsafe static void ReportDefaultAppDomainFailure(CefBridge.LanguageSupport* a)
 	{
-		StringRootAssign((gi*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		StringRootAssign((StringRoot*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		InitializeDefaultAppDomain();
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void ReportUnloadRegistrationFailure(CefBridge.LanguageSupport* a)
 	{
-		StringRootAssign((gi*)a, "The C++ module failed to load during registration for the unload events.\n");
+		StringRootAssign((StringRoot*)a, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterModuleUninitializer(new EventHandler(OnAppDomainExit));
 	}
 
@@ -4754,7 +4754,7 @@ internal partial class Module1
 		{
 			// The message is set before any work so that a failure at any point reports this
 			// phase.
-			StringRootAssign((gi*)a, "The C++ module failed to load.\n");
+			StringRootAssign((StringRoot*)a, "The C++ module failed to load.\n");
 			// The increment and its flag sit in a finally block of a constrained region, where a
 			// thread abort cannot split them. The count and the flag therefore always agree.
 			RuntimeHelpers.PrepareConstrainedRegions();
@@ -4775,7 +4775,7 @@ internal partial class Module1
 			{
 				ReleaseOnFailure(a, ex);
 			}
-			ThrowModuleLoadException(StringRootGet((gi*)a), ex);
+			ThrowModuleLoadException(StringRootGet((StringRoot*)a), ex);
 		}
 		catch
 		{
@@ -4783,19 +4783,19 @@ internal partial class Module1
 			{
 				ReleaseOnFailure(a, null);
 			}
-			ThrowModuleLoadException(StringRootGet((gi*)a), (Exception)null);
+			ThrowModuleLoadException(StringRootGet((StringRoot*)a), (Exception)null);
 		}
 	}
 
 	internal unsafe static CefBridge.LanguageSupport* AllocLanguageSupportHandle(CefBridge.LanguageSupport* a)
 	{
-		StringRootInit((gi*)a);
+		StringRootInit((StringRoot*)a);
 		return a;
 	}
 
 	internal unsafe static void FreeLanguageSupportHandle(CefBridge.LanguageSupport* a)
 	{
-		StringRootFree((gi*)a);
+		StringRootFree((StringRoot*)a);
 	}
 
 	/// <summary>
@@ -4904,7 +4904,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.bm* CharAllocator(std.bm* a, std.bm* b)
+	internal static unsafe std.CharAllocator* CharAllocator(std.CharAllocator* a, std.CharAllocator* b)
 	{
 		return a;
 	}

@@ -53,57 +53,58 @@ internal enum cef_thread_id_t { }
 internal enum cef_menu_id_t { }
 internal enum cef_handler_statustype_t { }
 
-// Instantiations of CEF's and MSVC's templates (CefRefPtr, CefStringBase, gcroot, ...) whose names
-// the decompiler shortened
-internal struct bh { }
+// Instantiations of CEF's and MSVC's templates (CefRefPtr, CefStringBase, CefStructBase, gcroot,
+// ...), named by what Module1 does with them
+internal struct BindingDataRef { }
+internal struct BrowserRef { }
+internal struct BrowserSettingsStruct { }
+internal struct CefBaseRef { }
+internal struct CefString { }
+internal struct CookieManagerRef { }
+internal struct CookieStruct { }
+internal struct CookieVisitorRef { }
+internal struct CookieVisitorRoot { }
+internal struct DomDocumentRef { }
+internal struct DomNodeRef { }
+internal struct ExecuteMessage { }
+internal struct FrameRef { }
+internal struct GcRoot { }
+internal struct RectStruct { }
+internal struct RenderWebBrowserRoot { }
+internal struct RequestRef { }
+internal struct ResponseRef { }
+internal struct SchemeCallbackRef { }
+internal struct SchemeFactoryRoot { }
+internal struct SchemeHandlerFactoryRef { }
+internal struct SchemeHandlerRoot { }
+internal struct SchemeHandlerWrapperRef { }
+internal struct ScriptCoreTraits { }
+internal struct SettingsStruct { }
+internal struct StreamAdapterRef { }
+internal struct StreamReaderRef { }
+internal struct StreamRoot { }
+internal struct StringRoot { }
+internal struct TimeStruct { }
+internal struct V8ContextRef { }
+internal struct V8ExceptionRef { }
+internal struct V8HandlerRef { }
+internal struct V8ValueRef { }
+internal struct WebBrowserRoot { }
+internal struct WindowInfoStruct { }
+// Instantiations still under the short names the decompiler gave them
 internal struct c
 {
 	internal struct ne { }
 }
-internal struct bi { }
-internal struct bk { }
-internal struct bl { }
-internal struct dv { }
 internal struct dx { }
-internal struct dy { }
-internal struct dz { }
-internal struct ea { }
-internal struct eb { }
-internal struct ep { }
-internal struct eq { }
-internal struct er { }
-internal struct ev { }
-internal struct ew { }
-internal struct ex { }
-internal struct ey { }
-internal struct ez { }
-internal struct fa { }
 internal struct fp { }
-internal struct fq { }
-internal struct fu { }
-internal struct ga { }
-internal struct gb { }
-internal struct gc { }
-internal struct gd { }
-internal struct ge { }
-internal struct gh { }
-internal struct gi { }
 internal struct hi { }
 internal struct hj { }
 internal struct hk { }
 internal struct hl { }
-internal struct ht { }
-internal struct il { }
-internal struct io { }
 internal struct iq { }
 internal struct jx { }
-internal struct jz { }
-internal struct ln { }
-internal struct mv { }
-internal struct nf { }
 internal struct ng { }
-internal struct nh { }
-internal struct ni { }
 
 // Win32 and the MSVC runtime
 internal struct HWND__ { }
@@ -114,12 +115,9 @@ internal struct _s__ThrowInfo { }
 internal struct tagRECT { }
 internal struct _EXCEPTION_POINTERS { }
 
-// MSVC's C++ standard library, its containers and iterators under shortened names
+// MSVC's C++ standard library, its containers and iterators
 namespace std
 {
-	internal struct GuardOne { }
-	internal struct GuardThree { }
-	internal struct GuardTwo { }
 	internal struct _Aux_cont { }
 	internal struct _Container_base_aux { }
 	internal struct _Different_checked_iterator_base_type_tag { }
@@ -130,20 +128,52 @@ namespace std
 	internal struct _Scalar_ptr_iterator_tag { }
 	internal struct _Unchanged_checked_iterator_base_type_tag { }
 	internal struct _Undefined_move_tag { }
-	internal struct af { }
-	internal struct aq { }
-	internal struct bm { }
-	internal struct bo { }
-	internal struct dw { }
-	internal struct et { }
+	internal struct AuxAllocator { }
+	internal struct CallEventConstIterator { }
+	internal struct CallEventIterator { }
+	internal struct CallEventRanit { }
+	internal struct CallEventRanitBase { }
+	internal struct CallEventVector { }
+	internal struct CefStringAllocator { }
+	internal struct CefStringVector { }
+	internal struct CefStringVectorVal { }
+	internal struct CharAllocator { }
+	internal struct CharPtrHolder { }
+	internal struct CharVector { }
 	internal struct exception { }
 	internal struct forward_iterator_tag { }
-	internal struct fw { }
-	internal struct gg { }
-	internal struct gj { }
-	internal struct gk { }
-	internal struct gl { }
-	internal struct gm { }
+	internal struct FrameConstIterator { }
+	internal struct FrameIterator { }
+	internal struct FrameRanit { }
+	internal struct FrameRanitBase { }
+	internal struct FrameVector { }
+	internal struct GuardOne { }
+	internal struct GuardThree { }
+	internal struct GuardTwo { }
+	internal struct locale {
+		internal struct facet { }
+	}
+	internal struct logic_error { }
+	internal struct NodeAllocator { }
+	internal struct NodePtrAllocator { }
+	internal struct PtrConstIterator { }
+	internal struct PtrIterator { }
+	internal struct PtrRanit { }
+	internal struct PtrRanitBase { }
+	internal struct PtrVector { }
+	internal struct random_access_iterator_tag { }
+	internal struct runtime_error { }
+	internal struct @string { }
+	internal struct StringKeyLess { }
+	internal struct StringMapPair { }
+	internal struct StringMapVal { }
+	internal struct TreeAllocator { }
+	internal struct TreeIteratorBase { }
+	internal struct TreeIteratorBaseAux { }
+	internal struct V8ValueList { }
+	internal struct wstring { }
+	// still under the short names the decompiler gave them
+	internal struct bo { }
 	internal struct gr { }
 	internal struct gv { }
 	internal struct gz { }
@@ -152,44 +182,16 @@ namespace std
 	internal struct hc { }
 	internal struct hd { }
 	internal struct he { }
-	internal struct hf { }
-	internal struct hg { }
-	internal struct hh { }
-	internal struct iy { }
-	internal struct iz { }
-	internal struct jc { }
-	internal struct jd { }
-	internal struct je { }
-	internal struct jf { }
-	internal struct jg { }
-	internal struct jh { }
 	internal struct jv {
 		internal struct const_iterator { }
 		internal struct iterator { }
 	}
-	internal struct jw { }
-	internal struct jy { }
-	internal struct ka { }
 	internal struct kb { }
 	internal struct kc { }
 	internal struct kd {
 		internal struct _Node { }
 	}
 	internal struct ke { }
-	internal struct kf { }
 	internal struct km { }
-	internal struct kn { }
-	internal struct ko { }
-	internal struct kp { }
-	internal struct kq { }
-	internal struct locale {
-		internal struct facet { }
-	}
-	internal struct logic_error { }
-	internal struct om { }
-	internal struct oo { }
-	internal struct os { }
 	internal struct ot { }
-	internal struct random_access_iterator_tag { }
-	internal struct runtime_error { }
 }
