@@ -14,9 +14,9 @@ using System.Reflection;
         CacheDB cachedb = new CacheDB();
         Menus menus;
 
-        private DocumentCompletedEvent elementEvent1;
-        private FrameLoadStartEvent elementEvent2;
-        private FrameLoadEndEvent elementEvent3;
+        private DocumentCompletedEvent documentCompletedEvent;
+        private FrameLoadStartEvent frameLoadStartEvent;
+        private FrameLoadEndEvent frameLoadEndEvent;
         private FileDownloadingEvent fileDownloading;
         private FileDownloadCompletedEvent fileDownloaded;
         private ComponentInitialized componentInitialized;
@@ -73,20 +73,20 @@ using System.Reflection;
                     chrome.RegisterEvent(componentInitialized);
                 }
                 this.Controls.Add(chrome);
-                if (elementEvent1 == null)
+                if (documentCompletedEvent == null)
                 {
-                    elementEvent1 = new DocumentCompletedEvent(this.documentComplete);
-                    chrome.RegisterEvent(elementEvent1);
+                    documentCompletedEvent = new DocumentCompletedEvent(this.documentComplete);
+                    chrome.RegisterEvent(documentCompletedEvent);
                 }
-                if (elementEvent2 == null)
+                if (frameLoadStartEvent == null)
                 {
-                    elementEvent2 = new FrameLoadStartEvent(this.frameStartStart);
-                    chrome.RegisterEvent(elementEvent2);
+                    frameLoadStartEvent = new FrameLoadStartEvent(this.frameLoadStart);
+                    chrome.RegisterEvent(frameLoadStartEvent);
                 }
-                if (elementEvent3 == null)
+                if (frameLoadEndEvent == null)
                 {
-                    elementEvent3 = new FrameLoadEndEvent(this.frameLoadEnd);
-                    chrome.RegisterEvent(elementEvent3);
+                    frameLoadEndEvent = new FrameLoadEndEvent(this.frameLoadEnd);
+                    chrome.RegisterEvent(frameLoadEndEvent);
                 }
                 if (fileDownloading == null)
                 {
@@ -105,7 +105,7 @@ using System.Reflection;
                 }
                 if (contextMenuBeforeEvent == null)
                 {
-                    contextMenuBeforeEvent = new ContextMenuBeforeEvent(this.ConextMenuBeforeShow);
+                    contextMenuBeforeEvent = new ContextMenuBeforeEvent(this.ContextMenuBeforeShow);
                     chrome.RegisterEvent(contextMenuBeforeEvent);
                 }
                 if (cacheConnectListener == null)
@@ -145,9 +145,9 @@ using System.Reflection;
 
         public void Free()
         {
-            elementEvent1 = null;
-            elementEvent2 = null;
-            elementEvent3 = null;
+            documentCompletedEvent = null;
+            frameLoadStartEvent = null;
+            frameLoadEndEvent = null;
             fileDownloading = null;
             fileDownloaded = null;
             componentInitialized = null;
@@ -455,7 +455,7 @@ using System.Reflection;
 
         public event EventHandler PageLoadStartEventHandler;
 
-        private void frameStartStart()
+        private void frameLoadStart()
         {
             EventArgs e = new EventArgs();
             if (PageLoadStartEventHandler != null)
@@ -546,7 +546,7 @@ using System.Reflection;
             }
         }
 
-        private void ConextMenuBeforeShow(long menuType, long editFlags, String imageUrl, String linkUrl, String selectText, String pageUrl, String frameUrl)
+        private void ContextMenuBeforeShow(long menuType, long editFlags, String imageUrl, String linkUrl, String selectText, String pageUrl, String frameUrl)
         {
             menus.SetMenuType(menuType, editFlags, imageUrl, linkUrl, selectText, pageUrl, frameUrl);
         }

@@ -189,7 +189,7 @@ namespace ralsarex {
 		private void SaveAsImage(string imageUrl) {
 			SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 			int index = imageUrl.LastIndexOf('/');
-			string fName = imageUrl.Substring(index + 1); ;
+			string fName = imageUrl.Substring(index + 1);
 			saveFileDialog1.FileName = fName;
 
 			if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
