@@ -130,8 +130,6 @@ namespace MindMapUpdate {
         /// 判断是否为最新版本
         /// </summary>
         private void MindMapVerifyVersion() {
-            //获取当前进程
-            Process process = Process.GetCurrentProcess();
             //获取当前进程路径
             string path = Application.ExecutablePath;
             //获取当前进程模块名称
