@@ -171,7 +171,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameRefDestruct(FrameRef* p0);
+	public static extern unsafe void FrameRefDestruct(ew* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -207,12 +207,12 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameDestroyRange(FrameRef* p0, FrameRef* p1, std.GuardOne* p2);
+	public static extern unsafe void FrameDestroyRange(ew* p0, ew* p1, std.GuardOne* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FrameRef* FrameAllocate(uint p0, int p1);
+	public static extern unsafe ew* FrameAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -232,7 +232,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FrameRef* FrameUninitCopy(std.FrameConstIterator p0, std.FrameConstIterator p1, FrameRef* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(std.FrameConstIterator p0, std.FrameConstIterator p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -252,7 +252,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameRefConstruct(FrameRef* p0, FrameRef* p1);
+	public static extern unsafe void FrameRefConstruct(ew* p0, ew* p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -267,7 +267,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CharVectorDestruct(std.CharVector* p0);
+	public static extern unsafe void CharVectorDestruct(std.fw* p0);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -317,27 +317,27 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.CharVector** PtrCopy(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2);
+	public static extern unsafe std.fw** PtrCopy(std.fw** p0, std.fw** p1, std.fw** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameUninitFill(FrameRef* p0, uint p1, FrameRef* p2, std.GuardOne* p3);
+	public static extern unsafe void FrameUninitFill(ew* p0, uint p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrDestroyRange(std.CharVector** p0, std.CharVector** p1, std.GuardThree* p2);
+	public static extern unsafe void PtrDestroyRange(std.fw** p0, std.fw** p1, std.GuardThree* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrUninitFill(std.CharVector** p0, uint p1, std.CharVector** p2, std.GuardThree* p3);
+	public static extern unsafe void PtrUninitFill(std.fw** p0, uint p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.CharVector** PtrAllocate(uint p0, int p1);
+	public static extern unsafe std.fw** PtrAllocate(uint p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -362,27 +362,27 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.CharVector** PtrUninitCopy(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitCopy(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FrameRef* FrameUninitMove(FrameRef* p0, FrameRef* p1, FrameRef* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitMove(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.CharVector** PtrUninitMove(std.CharVector** p0, std.CharVector** p1, std.CharVector** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitMove(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FrameRef* FrameRefAssignPointer(FrameRef* p0, int p1);
+	public static extern unsafe ew* FrameRefAssignPointer(ew* p0, int p1);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrFillN(std.CharVector** p0, uint p1, std.CharVector** p2);
+	public static extern unsafe void PtrFillN(std.fw** p0, uint p1, std.fw** p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -392,7 +392,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe FrameRef* FrameUninitCopy(FrameRef* p0, FrameRef* p1, FrameRef* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

@@ -1888,7 +1888,7 @@ internal partial class Module1
 		return pResult;
 	}
 
-	internal unsafe static CefFrame* FrameRefGet(FrameRef* a)
+	internal unsafe static CefFrame* FrameRefGet(ew* a)
 	{
 		return *(CefFrame**)a;
 	}
@@ -1979,19 +1979,19 @@ internal partial class Module1
 
 	internal unsafe static std.FrameIterator* FrameVectorBegin(std.FrameVector* a, std.FrameIterator* b)
 	{
-		FrameIteratorInit(b, *(FrameRef**)((nint)a + 12), (std._Container_base_aux*)a);
+		FrameIteratorInit(b, *(ew**)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
 	internal unsafe static std.FrameConstIterator* FrameVectorBegin(std.FrameVector* a, std.FrameConstIterator* b)
 	{
-		FrameConstIteratorInit(b, *(FrameRef**)((nint)a + 12), (std._Container_base_aux*)a);
+		FrameConstIteratorInit(b, *(ew**)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
 	internal unsafe static std.FrameConstIterator* FrameVectorEnd(std.FrameVector* a, std.FrameConstIterator* b)
 	{
-		FrameConstIteratorInit(b, *(FrameRef**)((nint)a + 16), (std._Container_base_aux*)a);
+		FrameConstIteratorInit(b, *(ew**)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
@@ -2019,7 +2019,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(FrameRef**)((nint)a + 12) = GuardOneAllocate((std.GuardOne*)((nint)a + 8), _Capacity);
+				*(ew**)((nint)a + 12) = GuardOneAllocate((std.GuardOne*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -2036,8 +2036,8 @@ internal partial class Module1
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
-			FrameVectorDestroyRange(a, *(FrameRef**)((nint)a + 12), *(FrameRef**)((nint)a + 16));
-			GuardOneDeallocate((std.GuardOne*)((nint)a + 8), *(FrameRef**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			FrameVectorDestroyRange(a, *(ew**)((nint)a + 12), *(ew**)((nint)a + 16));
+			GuardOneDeallocate((std.GuardOne*)((nint)a + 8), *(ew**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2125,7 +2125,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static FrameRef* FrameIteratorDeref(std.FrameIterator* a)
+	internal unsafe static ew* FrameIteratorDeref(std.FrameIterator* a)
 	{
 		return FrameConstIteratorDeref((std.FrameConstIterator*)a);
 	}
@@ -2135,17 +2135,17 @@ internal partial class Module1
 		return GuardOneMaxSize((std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static void FrameVectorDestroyRange(std.FrameVector* a, FrameRef* _First, FrameRef* _Last)
+	internal unsafe static void FrameVectorDestroyRange(std.FrameVector* a, ew* _First, ew* _Last)
 	{
 		FrameDestroyRange(_First, _Last, (std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, FrameRef* _Ptr, uint __unnamed001)
+	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, ew* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static FrameRef* GuardOneAllocate(std.GuardOne* a, uint _Count)
+	internal unsafe static ew* GuardOneAllocate(std.GuardOne* a, uint _Count)
 	{
 		return FrameAllocate(_Count, 0);
 	}
@@ -2186,7 +2186,7 @@ internal partial class Module1
 	/// valid to build. A null container or an address outside that span is routed to
 	/// _invalid_parameter_noinfo.
 	/// </summary>
-	internal unsafe static std.FrameConstIterator* FrameConstIteratorInit(std.FrameConstIterator* a, FrameRef* _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.FrameConstIterator* FrameConstIteratorInit(std.FrameConstIterator* a, ew* _Ptr, std._Container_base_aux* _Pvector)
 	{
 		FrameRanitInit((std.FrameRanit*)a);
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16))))
@@ -2194,7 +2194,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		IteratorBaseAdopt((std._Iterator_base_aux*)a, _Pvector);
-		*(FrameRef**)((nint)a + 4) = _Ptr;
+		*(ew**)((nint)a + 4) = _Ptr;
 		return a;
 	}
 
@@ -2202,7 +2202,7 @@ internal partial class Module1
 	/// Dereferencing requires an attached iterator that is strictly before last, so the end
 	/// position can be formed but not read.
 	/// </summary>
-	internal unsafe static FrameRef* FrameConstIteratorDeref(std.FrameConstIterator* a)
+	internal unsafe static ew* FrameConstIteratorDeref(std.FrameConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -2212,11 +2212,11 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		FrameRef* result = *(FrameRef**)((nint)a + 4);
+		ew* result = *(ew**)((nint)a + 4);
 		return result;
 	}
 
-	internal unsafe static std.FrameIterator* FrameIteratorInit(std.FrameIterator* a, FrameRef* _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.FrameIterator* FrameIteratorInit(std.FrameIterator* a, ew* _Ptr, std._Container_base_aux* _Pvector)
 	{
 		FrameConstIteratorInit((std.FrameConstIterator*)a, _Ptr, _Pvector);
 		return a;
@@ -2361,7 +2361,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static FrameRef* FrameVectorUcopy(std.FrameVector* a, std.FrameConstIterator _First, std.FrameConstIterator _Last, FrameRef* _Ptr)
+	internal unsafe static ew* FrameVectorUcopy(std.FrameVector* a, std.FrameConstIterator _First, std.FrameConstIterator _Last, ew* _Ptr)
 	{
 		return FrameUninitCopy(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
@@ -2392,7 +2392,7 @@ internal partial class Module1
 		CallEventFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag FramePtrCategory(FrameRef** a, FrameRef** b)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag FramePtrCategory(ew** a, ew** b)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
@@ -2402,12 +2402,12 @@ internal partial class Module1
 	/// Frame references need per-element teardown, so each slot is destroyed in turn. The
 	/// raw-pointer vectors use the scalar overloads below, which skip this loop.
 	/// </summary>
-	internal unsafe static void FrameDestroyRange(FrameRef* _First, FrameRef* _Last, std.GuardOne* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void FrameDestroyRange(ew* _First, ew* _Last, std.GuardOne* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		while (_First != _Last)
 		{
 			GuardOneDestroy(_Al, _First);
-			_First = (FrameRef*)((nint)_First + 4);
+			_First = (ew*)((nint)_First + 4);
 		}
 	}
 
@@ -2443,17 +2443,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void GuardOneDestroy(std.GuardOne* a, FrameRef* _Ptr)
+	internal unsafe static void GuardOneDestroy(std.GuardOne* a, ew* _Ptr)
 	{
 		FrameRefDestroy(_Ptr);
 	}
 
-	internal unsafe static FrameRef* FrameCheckedBase(std.FrameConstIterator* _It)
+	internal unsafe static ew* FrameCheckedBase(std.FrameConstIterator* _It)
 	{
 		return FrameCheckedBaseTagged(_It, default(std._Different_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag FrameIterPtrCategory(std.FrameConstIterator* a, FrameRef** b)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag FrameIterPtrCategory(std.FrameConstIterator* a, ew** b)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
@@ -2489,12 +2489,12 @@ internal partial class Module1
 	/// Passes 0 so the reference is destroyed in place without freeing its storage, because the
 	/// slot belongs to the vector's block.
 	/// </summary>
-	internal unsafe static void FrameRefDestroy(FrameRef* _Ptr)
+	internal unsafe static void FrameRefDestroy(ew* _Ptr)
 	{
 		FrameRefDelete(_Ptr, 0u);
 	}
 
-	internal unsafe static void* FrameRefDelete(FrameRef* a, uint b)
+	internal unsafe static void* FrameRefDelete(ew* a, uint b)
 	{
 		FrameRefDestruct(a);
 		if ((b & 1) != 0)
@@ -2504,12 +2504,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void GuardOneConstruct(std.GuardOne* a, FrameRef* _Ptr, FrameRef* _Val)
+	internal unsafe static void GuardOneConstruct(std.GuardOne* a, ew* _Ptr, ew* _Val)
 	{
 		FrameRefConstruct(_Ptr, _Val);
 	}
 
-	internal unsafe static FrameRef* FrameCheckedBaseTagged(std.FrameConstIterator* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static ew* FrameCheckedBaseTagged(std.FrameConstIterator* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
 		return FrameConstIteratorBase(_It);
 	}
@@ -2519,9 +2519,9 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static FrameRef* FrameConstIteratorBase(std.FrameConstIterator* a)
+	internal unsafe static ew* FrameConstIteratorBase(std.FrameConstIterator* a)
 	{
-		return *(FrameRef**)((nint)a + 4);
+		return *(ew**)((nint)a + 4);
 	}
 
 	internal unsafe static void CallEventFillN(CallEvent** _First, uint _Count, CallEvent** _Val, std._Range_checked_iterator_tag __unnamed003)
@@ -2627,7 +2627,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void* CharVectorDelete(std.CharVector* a, uint b)
+	internal unsafe static void* CharVectorDelete(std.fw* a, uint b)
 	{
 		CharVectorDestruct(a);
 		if ((b & 1) != 0)
@@ -2755,8 +2755,8 @@ internal partial class Module1
 				// The source fits in the current size. Its elements are copied over the front,
 				// then the surplus tail from the returned position up to the old end is destroyed.
 				// Example: sizes 2 and 5 give 2 copied and 3 destroyed.
-				std.CharVector** last = PtrCopy(*(std.CharVector***)((nint)_Right + 12), *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 12));
-				PtrVectorDestroyRange(a, last, *(std.CharVector***)((nint)a + 16));
+				std.fw** last = PtrCopy(*(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
+				PtrVectorDestroyRange(a, last, *(std.fw***)((nint)a + 16));
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12) + (int)PtrVectorSize(_Right) * 4;
 			}
 			else if (PtrVectorSize(_Right) <= PtrVectorCapacity(a))
@@ -2765,9 +2765,9 @@ internal partial class Module1
 				// elements are copied over live slots, and the remainder is constructed into raw
 				// slots. Example: a with size 2, capacity 4, and a source of 3 gives 2 copied and
 				// 1 constructed.
-				std.CharVector** ptr = (std.CharVector**)(*(int*)((nint)_Right + 12) + (int)(PtrVectorSize(a) * 4u));
-				PtrCopy(*(std.CharVector***)((nint)_Right + 12), ptr, *(std.CharVector***)((nint)a + 12));
-				*(std.CharVector***)((nint)a + 16) = PtrVectorUcopy(a, ptr, *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 16));
+				std.fw** ptr = (std.fw**)(*(int*)((nint)_Right + 12) + (int)(PtrVectorSize(a) * 4u));
+				PtrCopy(*(std.fw***)((nint)_Right + 12), ptr, *(std.fw***)((nint)a + 12));
+				*(std.fw***)((nint)a + 16) = PtrVectorUcopy(a, ptr, *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 16));
 			}
 			else
 			{
@@ -2776,14 +2776,14 @@ internal partial class Module1
 				// old block's address is lost.
 				if (*(int*)((nint)a + 12) != 0)
 				{
-					PtrVectorDestroyRange(a, *(std.CharVector***)((nint)a + 12), *(std.CharVector***)((nint)a + 16));
-					GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.CharVector***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+					PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
+					GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 				}
 				// Buy returns false for a zero count. The sizes are nonzero here, so the copy runs
 				// whenever no exception was raised.
 				if (PtrVectorBuy(a, PtrVectorSize(_Right)))
 				{
-					*(std.CharVector***)((nint)a + 16) = PtrVectorUcopy(a, *(std.CharVector***)((nint)_Right + 12), *(std.CharVector***)((nint)_Right + 16), *(std.CharVector***)((nint)a + 12));
+					*(std.fw***)((nint)a + 16) = PtrVectorUcopy(a, *(std.fw***)((nint)_Right + 12), *(std.fw***)((nint)_Right + 16), *(std.fw***)((nint)a + 12));
 				}
 			}
 		}
@@ -2792,13 +2792,13 @@ internal partial class Module1
 
 	internal unsafe static std.PtrIterator* PtrVectorBegin(std.PtrVector* a, std.PtrIterator* b)
 	{
-		PtrIteratorInit(b, *(std.CharVector***)((nint)a + 12), (std._Container_base_aux*)a);
+		PtrIteratorInit(b, *(std.fw***)((nint)a + 12), (std._Container_base_aux*)a);
 		return b;
 	}
 
 	internal unsafe static std.PtrIterator* PtrVectorEnd(std.PtrVector* a, std.PtrIterator* b)
 	{
-		PtrIteratorInit(b, *(std.CharVector***)((nint)a + 16), (std._Container_base_aux*)a);
+		PtrIteratorInit(b, *(std.fw***)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
@@ -2808,12 +2808,12 @@ internal partial class Module1
 		return PtrVectorSize(a) == 0u;
 	}
 
-	internal unsafe static uint CharVectorSize(std.CharVector* a)
+	internal unsafe static uint CharVectorSize(std.fw* a)
 	{
 		return (uint)(*(int*)((nint)a + 16) - *(int*)((nint)a + 12));
 	}
 
-	internal unsafe static sbyte* CharVectorAt(std.CharVector* a, uint _Pos)
+	internal unsafe static sbyte* CharVectorAt(std.fw* a, uint _Pos)
 	{
 		if (_Pos >= CharVectorSize(a))
 		{
@@ -2823,7 +2823,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.CharVector** PtrIteratorDeref(std.PtrIterator* a)
+	internal unsafe static std.fw** PtrIteratorDeref(std.PtrIterator* a)
 	{
 		return PtrConstIteratorDeref((std.PtrConstIterator*)a);
 	}
@@ -2949,14 +2949,14 @@ internal partial class Module1
 
 	internal unsafe static std.FrameIterator* FrameVectorEnd(std.FrameVector* a, std.FrameIterator* b)
 	{
-		FrameIteratorInit(b, *(FrameRef**)((nint)a + 16), (std._Container_base_aux*)a);
+		FrameIteratorInit(b, *(ew**)((nint)a + 16), (std._Container_base_aux*)a);
 		return b;
 	}
 
-	internal unsafe static FrameRef* FrameVectorFill(std.FrameVector* a, FrameRef* _Ptr, uint _Count, FrameRef* _Val)
+	internal unsafe static ew* FrameVectorFill(std.FrameVector* a, ew* _Ptr, uint _Count, ew* _Val)
 	{
 		FrameUninitFill(_Ptr, _Count, _Val, (std.GuardOne*)((nint)a + 8));
-		return (FrameRef*)((nint)_Ptr + (int)(_Count * 4u));
+		return (ew*)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
 	internal unsafe static uint PtrVectorCapacity(std.PtrVector* a)
@@ -2997,7 +2997,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(std.CharVector***)((nint)a + 12) = GuardThreeAllocate((std.GuardThree*)((nint)a + 8), _Capacity);
+				*(std.fw***)((nint)a + 12) = GuardThreeAllocate((std.GuardThree*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -3006,7 +3006,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void PtrVectorDestroyRange(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last)
+	internal unsafe static void PtrVectorDestroyRange(std.PtrVector* a, std.fw** _First, std.fw** _Last)
 	{
 		PtrDestroyRange(_First, _Last, (std.GuardThree*)((nint)a + 8));
 	}
@@ -3015,18 +3015,18 @@ internal partial class Module1
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
-			PtrVectorDestroyRange(a, *(std.CharVector***)((nint)a + 12), *(std.CharVector***)((nint)a + 16));
-			GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.CharVector***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
+			GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static std.CharVector** PtrVectorFill(std.PtrVector* a, std.CharVector** _Ptr, uint _Count, std.CharVector** _Val)
+	internal unsafe static std.fw** PtrVectorFill(std.PtrVector* a, std.fw** _Ptr, uint _Count, std.fw** _Val)
 	{
 		PtrUninitFill(_Ptr, _Count, _Val, (std.GuardThree*)((nint)a + 8));
-		return (std.CharVector**)((nint)_Ptr + (int)(_Count * 4u));
+		return (std.fw**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
 	internal static unsafe std.GuardThree* GuardThreeInit(std.GuardThree* a)
@@ -3034,12 +3034,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void GuardThreeDeallocate(std.GuardThree* a, std.CharVector** _Ptr, uint __unnamed001)
+	internal unsafe static void GuardThreeDeallocate(std.GuardThree* a, std.fw** _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static void CharVectorTidy(std.CharVector* a)
+	internal unsafe static void CharVectorTidy(std.fw* a)
 	{
 		if (*(int*)((nint)a + 12) != 0)
 		{
@@ -3051,13 +3051,13 @@ internal partial class Module1
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal unsafe static std.PtrIterator* PtrIteratorInit(std.PtrIterator* a, std.CharVector** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.PtrIterator* PtrIteratorInit(std.PtrIterator* a, std.fw** _Ptr, std._Container_base_aux* _Pvector)
 	{
 		PtrConstIteratorInit((std.PtrConstIterator*)a, _Ptr, _Pvector);
 		return a;
 	}
 
-	internal unsafe static std.CharVector** PtrConstIteratorDeref(std.PtrConstIterator* a)
+	internal unsafe static std.fw** PtrConstIteratorDeref(std.PtrConstIterator* a)
 	{
 		if (!IteratorBaseHasContainer((std._Iterator_base_aux*)a))
 		{
@@ -3067,7 +3067,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		std.CharVector** result = *(std.CharVector***)((nint)a + 4);
+		std.fw** result = *(std.fw***)((nint)a + 4);
 		return result;
 	}
 
@@ -3142,13 +3142,13 @@ internal partial class Module1
 		return GuardThreeMaxSize((std.GuardThree*)((nint)a + 8));
 	}
 
-	internal unsafe static std.CharVector** GuardThreeAllocate(std.GuardThree* a, uint _Count)
+	internal unsafe static std.fw** GuardThreeAllocate(std.GuardThree* a, uint _Count)
 	{
 		return PtrAllocate(_Count, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CharVectorBuy(std.CharVector* a, uint _Capacity)
+	internal unsafe static bool CharVectorBuy(std.fw* a, uint _Capacity)
 	{
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -3175,18 +3175,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CharVectorDestroyRange(std.CharVector* a, sbyte* _First, sbyte* _Last)
+	internal unsafe static void CharVectorDestroyRange(std.fw* a, sbyte* _First, sbyte* _Last)
 	{
 		CharDestroyRange(_First, _Last, (std.CharAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static sbyte* CharVectorFill(std.CharVector* a, sbyte* _Ptr, uint _Count, sbyte* _Val)
+	internal unsafe static sbyte* CharVectorFill(std.fw* a, sbyte* _Ptr, uint _Count, sbyte* _Val)
 	{
 		CharUninitFill(_Ptr, _Count, _Val, (std.CharAllocator*)((nint)a + 8));
 		return (sbyte*)((nint)_Ptr + (int)_Count);
 	}
 
-	internal unsafe static std.PtrConstIterator* PtrConstIteratorInit(std.PtrConstIterator* a, std.CharVector** _Ptr, std._Container_base_aux* _Pvector)
+	internal unsafe static std.PtrConstIterator* PtrConstIteratorInit(std.PtrConstIterator* a, std.fw** _Ptr, std._Container_base_aux* _Pvector)
 	{
 		PtrRanitInit((std.PtrRanit*)a);
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16))))
@@ -3194,7 +3194,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		IteratorBaseAdopt((std._Iterator_base_aux*)a, _Pvector);
-		*(std.CharVector***)((nint)a + 4) = _Ptr;
+		*(std.fw***)((nint)a + 4) = _Ptr;
 		return a;
 	}
 
@@ -3389,7 +3389,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint CharVectorMaxSize(std.CharVector* a)
+	internal unsafe static uint CharVectorMaxSize(std.fw* a)
 	{
 		return CharAllocatorMaxSize((std.CharAllocator*)((nint)a + 8));
 	}
@@ -3579,17 +3579,17 @@ internal partial class Module1
 		return *(std.kd._Node**)((nint)a + 4);
 	}
 
-	internal unsafe static std.CharVector** PtrVectorUcopy(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Ptr)
+	internal unsafe static std.fw** PtrVectorUcopy(std.PtrVector* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
 		return PtrUninitCopy(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
 
-	internal unsafe static FrameRef* FrameVectorUmove(std.FrameVector* a, FrameRef* _First, FrameRef* _Last, FrameRef* _Ptr)
+	internal unsafe static ew* FrameVectorUmove(std.FrameVector* a, ew* _First, ew* _Last, ew* _Ptr)
 	{
 		return FrameUninitMove(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
 	}
 
-	internal unsafe static std.CharVector** PtrVectorUmove(std.PtrVector* a, std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Ptr)
+	internal unsafe static std.fw** PtrVectorUmove(std.PtrVector* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
 		return PtrUninitMove(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
 	}
@@ -3666,26 +3666,26 @@ internal partial class Module1
 		StringMapPairDestroy((std.StringMapPair*)((nint)a + 12));
 	}
 
-	internal unsafe static std.CharVector** PtrCheckedBase(std.CharVector*** _It)
+	internal unsafe static std.fw** PtrCheckedBase(std.fw*** _It)
 	{
 		return PtrCheckedBase(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std.random_access_iterator_tag* PtrIterCategory(std.random_access_iterator_tag* a, std.CharVector*** b, std.CharVector*** e)
+	internal unsafe static std.random_access_iterator_tag* PtrIterCategory(std.random_access_iterator_tag* a, std.fw*** b, std.fw*** e)
 	{
 		return a;
 	}
 
-	internal unsafe static std._Scalar_ptr_iterator_tag PtrPtrCategory(std.CharVector*** a, std.CharVector*** b)
+	internal unsafe static std._Scalar_ptr_iterator_tag PtrPtrCategory(std.fw*** a, std.fw*** b)
 	{
 		std._Scalar_ptr_iterator_tag result = default(std._Scalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static std.CharVector** PtrCopy(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int num = (int)((nint)_Last - (nint)_First >> 2);
-		std.CharVector** result = (std.CharVector**)((nint)_Dest + num * 4);
+		std.fw** result = (std.fw**)((nint)_Dest + num * 4);
 		if (num > 0)
 		{
 			memmove_s(_Dest, (uint)(num * 4), _First, (uint)(num * 4));
@@ -3693,50 +3693,50 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static FrameRef* FrameRefCheckedBase(FrameRef** _It)
+	internal unsafe static ew* FrameRefCheckedBase(ew** _It)
 	{
 		return FrameRefCheckedBase(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
-	internal unsafe static std.random_access_iterator_tag* FrameRefIterCategory(std.random_access_iterator_tag* a, FrameRef** b, FrameRef** e)
+	internal unsafe static std.random_access_iterator_tag* FrameRefIterCategory(std.random_access_iterator_tag* a, ew** b, ew** e)
 	{
 		return a;
 	}
 
-	internal unsafe static void PtrDestroyRange(std.CharVector** _First, std.CharVector** _Last, std.GuardThree* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void PtrDestroyRange(std.fw** _First, std.fw** _Last, std.GuardThree* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
-	internal unsafe static void PtrUninitFill(std.CharVector** _First, uint _Count, std.CharVector** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static void PtrUninitFill(std.fw** _First, uint _Count, std.fw** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		PtrFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static void FrameRefFill(FrameRef* _First, FrameRef* _Last, FrameRef* _Val)
+	internal unsafe static void FrameRefFill(ew* _First, ew* _Last, ew* _Val)
 	{
 		while (_First != _Last)
 		{
 			FrameRefAssign(_First, _Val);
-			_First = (FrameRef*)((nint)_First + 4);
+			_First = (ew*)((nint)_First + 4);
 		}
 	}
 
-	internal unsafe static std._Undefined_move_tag FrameRefMoveCategory(FrameRef** a)
+	internal unsafe static std._Undefined_move_tag FrameRefMoveCategory(ew** a)
 	{
 		std._Undefined_move_tag result = default(std._Undefined_move_tag);
 		return result;
 	}
 
-	internal unsafe static void PtrFill(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Val)
+	internal unsafe static void PtrFill(std.fw** _First, std.fw** _Last, std.fw** _Val)
 	{
 		while (_First != _Last)
 		{
 			*(int*)_First = *(int*)_Val;
-			_First = (std.CharVector**)((nint)_First + 4);
+			_First = (std.fw**)((nint)_First + 4);
 		}
 	}
 
-	internal unsafe static std._Undefined_move_tag PtrMoveCategory(std.CharVector*** a)
+	internal unsafe static std._Undefined_move_tag PtrMoveCategory(std.fw*** a)
 	{
 		std._Undefined_move_tag result = default(std._Undefined_move_tag);
 		return result;
@@ -3757,21 +3757,21 @@ internal partial class Module1
 		CharFillN(_First, _Count, _Val);
 	}
 
-	internal unsafe static FrameRef* FrameRefAssign(FrameRef* a, FrameRef* r)
+	internal unsafe static ew* FrameRefAssign(ew* a, ew* r)
 	{
-		FrameRef* pResult = FrameRefAssignPointer(a, *(int*)r);
+		ew* pResult = FrameRefAssignPointer(a, *(int*)r);
 		return pResult;
 	}
 
-	internal unsafe static std.CharVector** PtrCheckedBase(std.CharVector*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static std.fw** PtrCheckedBase(std.fw*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return *_It;
 	}
 
-	internal unsafe static std.CharVector** PtrUncheckedCopy(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrUncheckedCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		uint num = (uint)(int)((nint)_Last - (nint)_First >> 2);
-		std.CharVector** result = (std.CharVector**)((nint)_Dest + (int)(num * 4u));
+		std.fw** result = (std.fw**)((nint)_Dest + (int)(num * 4u));
 		if (num > 0u)
 		{
 			memmove_s(_Dest, num * 4u, _First, num * 4u);
@@ -3779,36 +3779,36 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static FrameRef* FrameRefCheckedBase(FrameRef** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal unsafe static ew* FrameRefCheckedBase(ew** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return *_It;
 	}
 
-	internal unsafe static FrameRef* FrameRefCopy(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ew* FrameRefCopy(ew* _First, ew* _Last, ew* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		while (_First != _Last)
 		{
 			FrameRefAssign(_Dest, _First);
-			_Dest = (FrameRef*)((nint)_Dest + 4);
-			_First = (FrameRef*)((nint)_First + 4);
+			_Dest = (ew*)((nint)_Dest + 4);
+			_First = (ew*)((nint)_First + 4);
 		}
 		return _Dest;
 	}
 
-	internal unsafe static FrameRef* FrameRefUmove(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ew* FrameRefUmove(ew* _First, ew* _Last, ew* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return FrameUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
-	internal unsafe static std.CharVector** PtrUmove(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrUmove(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return PtrUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
-	internal unsafe static std.CharVector** PtrCopyBackward(std.CharVector** _First, std.CharVector** _Last, std.CharVector** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrCopyBackward(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int num = (int)((nint)_Last - (nint)_First >> 2);
-		std.CharVector** ptr = (std.CharVector**)((nint)_Dest - num * 4);
+		std.fw** ptr = (std.fw**)((nint)_Dest - num * 4);
 		if (num > 0)
 		{
 			memmove_s(ptr, (uint)(num * 4), _First, (uint)(num * 4));
@@ -3816,7 +3816,7 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static std.random_access_iterator_tag* PtrIterCategorySingle(std.random_access_iterator_tag* a, std.CharVector*** b)
+	internal unsafe static std.random_access_iterator_tag* PtrIterCategorySingle(std.random_access_iterator_tag* a, std.fw*** b)
 	{
 		return a;
 	}
@@ -3825,12 +3825,12 @@ internal partial class Module1
 	/// Walks from the back, so overlapping ranges shifted toward higher addresses are read before
 	/// they are overwritten.
 	/// </summary>
-	internal unsafe static FrameRef* FrameRefCopyBackward(FrameRef* _First, FrameRef* _Last, FrameRef* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ew* FrameRefCopyBackward(ew* _First, ew* _Last, ew* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		while (_First != _Last)
 		{
-			_Last = (FrameRef*)((nint)_Last - 4);
-			_Dest = (FrameRef*)((nint)_Dest - 4);
+			_Last = (ew*)((nint)_Last - 4);
+			_Dest = (ew*)((nint)_Dest - 4);
 			FrameRefAssign(_Dest, _Last);
 		}
 		return _Dest;
@@ -3841,13 +3841,13 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void PtrFillN(std.CharVector** _First, uint _Count, std.CharVector** _Val, std._Range_checked_iterator_tag __unnamed003)
+	internal unsafe static void PtrFillN(std.fw** _First, uint _Count, std.fw** _Val, std._Range_checked_iterator_tag __unnamed003)
 	{
 		while (0u < _Count)
 		{
 			*(int*)_First = *(int*)_Val;
 			_Count = _Count - 1u;
-			_First = (std.CharVector**)((nint)_First + 4);
+			_First = (std.fw**)((nint)_First + 4);
 		}
 	}
 
@@ -4237,13 +4237,13 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static FrameRef* FrameRefInit(FrameRef* a)
+	internal unsafe static ew* FrameRefInit(ew* a)
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static CefFrame* FrameRefArrow(FrameRef* a)
+	internal unsafe static CefFrame* FrameRefArrow(ew* a)
 	{
 		return *(CefFrame**)a;
 	}

@@ -67,7 +67,6 @@ internal struct CookieVisitorRoot { }
 internal struct DomDocumentRef { }
 internal struct DomNodeRef { }
 internal struct ExecuteMessage { }
-internal struct FrameRef { }
 internal struct GcRoot { }
 internal struct RectStruct { }
 internal struct RenderWebBrowserRoot { }
@@ -97,6 +96,7 @@ internal struct c
 	internal struct ne { }
 }
 internal struct dx { }
+internal struct ew { }
 internal struct fp { }
 internal struct hi { }
 internal struct hj { }
@@ -139,7 +139,6 @@ namespace std
 	internal struct CefStringVectorVal { }
 	internal struct CharAllocator { }
 	internal struct CharPtrHolder { }
-	internal struct CharVector { }
 	internal struct exception { }
 	internal struct forward_iterator_tag { }
 	internal struct FrameConstIterator { }
@@ -174,6 +173,7 @@ namespace std
 	internal struct wstring { }
 	// still under the short names the decompiler gave them
 	internal struct bo { }
+	internal struct fw { }
 	internal struct gr { }
 	internal struct gv { }
 	internal struct gz { }
