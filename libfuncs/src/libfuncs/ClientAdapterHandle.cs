@@ -17,15 +17,13 @@ namespace libfuncs
 
 		public unsafe ClientAdapter* GetPointer()
 		{
-			ClientAdapter* result = _ptr;
-			return result;
+			return _ptr;
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]
 		public unsafe ClientAdapter* op_MemberSelection()
 		{
-			ClientAdapter* result = _ptr;
-			return result;
+			return _ptr;
 		}
 
 		/// <summary>
@@ -36,20 +34,9 @@ namespace libfuncs
 		public sealed override unsafe bool Equals(object obj)
 		{
 			bool result;
-			ClientAdapterHandle obj2 = null;
 			if (obj != null && obj.GetType() == GetType())
 			{
-				obj2 = (ClientAdapterHandle)obj;
-				int num;
-				if (obj2._ptr == _ptr)
-				{
-					num = 1;
-				}
-				else
-				{
-					num = 0;
-				}
-				result = num != 0;
+				result = ((ClientAdapterHandle)obj)._ptr == _ptr;
 			}
 			else
 			{
@@ -63,8 +50,7 @@ namespace libfuncs
 		/// </summary>
 		public sealed override unsafe int GetHashCode()
 		{
-			int result = (int)_ptr;
-			return result;
+			return (int)_ptr;
 		}
 
 		/// <summary>

@@ -25,8 +25,7 @@ namespace libfuncs
 		{
 			get
 			{
-				string result = _message;
-				return result;
+				return _message;
 			}
 		}
 
@@ -34,8 +33,7 @@ namespace libfuncs
 		{
 			get
 			{
-				string result = _source;
-				return result;
+				return _source;
 			}
 		}
 
@@ -43,8 +41,7 @@ namespace libfuncs
 		{
 			get
 			{
-				int result = _line;
-				return result;
+				return _line;
 			}
 		}
 	}

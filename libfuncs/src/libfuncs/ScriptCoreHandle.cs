@@ -15,8 +15,7 @@ namespace libfuncs
 		[System.Runtime.CompilerServices.SpecialName]
 		public unsafe ScriptCore* op_MemberSelection()
 		{
-			ScriptCore* result = _ptr;
-			return result;
+			return _ptr;
 		}
 
 		/// <summary>
@@ -35,8 +34,7 @@ namespace libfuncs
 				Module1.ScriptCoreRelease(_ptr);
 			}
 			_ptr = p;
-			ScriptCoreHandle result = this;
-			return result;
+			return this;
 		}
 
 		/// <summary>
@@ -46,20 +44,9 @@ namespace libfuncs
 		public sealed override unsafe bool Equals(object obj)
 		{
 			bool result;
-			ScriptCoreHandle obj2 = null;
 			if (obj != null && obj.GetType() == GetType())
 			{
-				obj2 = (ScriptCoreHandle)obj;
-				int num;
-				if (obj2._ptr == _ptr)
-				{
-					num = 1;
-				}
-				else
-				{
-					num = 0;
-				}
-				result = num != 0;
+				result = ((ScriptCoreHandle)obj)._ptr == _ptr;
 			}
 			else
 			{
@@ -70,8 +57,7 @@ namespace libfuncs
 
 		public sealed override unsafe int GetHashCode()
 		{
-			int result = (int)_ptr;
-			return result;
+			return (int)_ptr;
 		}
 
 		/// <summary>
