@@ -202,12 +202,12 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CallEventUninitFill(CallEvent** p0, uint p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe void CallEventUninitFill(CallEvent** p0, uint p1, CallEvent** p2, std.CallEventAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameDestroyRange(ew* p0, ew* p1, std.GuardOne* p2);
+	public static extern unsafe void FrameDestroyRange(ew* p0, ew* p1, std.FrameAllocator* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -217,7 +217,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void CallEventDestroyRange(CallEvent** p0, CallEvent** p1, std.GuardTwo* p2);
+	public static extern unsafe void CallEventDestroyRange(CallEvent** p0, CallEvent** p1, std.CallEventAllocator* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -232,12 +232,12 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitCopy(std.FrameConstIterator p0, std.FrameConstIterator p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(std.FrameConstIterator p0, std.FrameConstIterator p1, ew* p2, std.FrameAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe CallEvent** CallEventUninitMove(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe CallEvent** CallEventUninitMove(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.CallEventAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -247,7 +247,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe CallEvent** CallEventUninitCopy(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.GuardTwo* p3);
+	public static extern unsafe CallEvent** CallEventUninitCopy(CallEvent** p0, CallEvent** p1, CallEvent** p2, std.CallEventAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -322,17 +322,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void FrameUninitFill(ew* p0, uint p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe void FrameUninitFill(ew* p0, uint p1, ew* p2, std.FrameAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrDestroyRange(std.fw** p0, std.fw** p1, std.GuardThree* p2);
+	public static extern unsafe void PtrDestroyRange(std.fw** p0, std.fw** p1, std.PtrAllocator* p2);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe void PtrUninitFill(std.fw** p0, uint p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe void PtrUninitFill(std.fw** p0, uint p1, std.fw** p2, std.PtrAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -362,17 +362,17 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrUninitCopy(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitCopy(std.fw** p0, std.fw** p1, std.fw** p2, std.PtrAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitMove(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitMove(ew* p0, ew* p1, ew* p2, std.FrameAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe std.fw** PtrUninitMove(std.fw** p0, std.fw** p1, std.fw** p2, std.GuardThree* p3);
+	public static extern unsafe std.fw** PtrUninitMove(std.fw** p0, std.fw** p1, std.fw** p2, std.PtrAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -392,7 +392,7 @@ internal partial class Module1
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern unsafe ew* FrameUninitCopy(ew* p0, ew* p1, ew* p2, std.GuardOne* p3);
+	public static extern unsafe ew* FrameUninitCopy(ew* p0, ew* p1, ew* p2, std.FrameAllocator* p3);
 
 	[DllImport("libfuncs", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

@@ -1432,19 +1432,19 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.GuardOne* GuardOneInit(std.GuardOne* a, std.GuardOne* b)
+	internal static unsafe std.FrameAllocator* FrameAllocatorInit(std.FrameAllocator* a, std.FrameAllocator* b)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	internal static unsafe std.GuardTwo* GuardTwoInit(std.GuardTwo* a, std.GuardTwo* b)
+	internal static unsafe std.CallEventAllocator* CallEventAllocatorInit(std.CallEventAllocator* a, std.CallEventAllocator* b)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	internal static unsafe std.GuardThree* GuardThreeInit(std.GuardThree* a, std.GuardThree* b)
+	internal static unsafe std.PtrAllocator* PtrAllocatorInit(std.PtrAllocator* a, std.PtrAllocator* b)
 	{
 		return a;
 	}
@@ -2019,7 +2019,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(ew**)((nint)a + 12) = GuardOneAllocate((std.GuardOne*)((nint)a + 8), _Capacity);
+				*(ew**)((nint)a + 12) = FrameAllocatorAllocate((std.FrameAllocator*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -2037,14 +2037,14 @@ internal partial class Module1
 		if (*(int*)((nint)a + 12) != 0)
 		{
 			FrameVectorDestroyRange(a, *(ew**)((nint)a + 12), *(ew**)((nint)a + 16));
-			GuardOneDeallocate((std.GuardOne*)((nint)a + 8), *(ew**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			FrameAllocatorDeallocate((std.FrameAllocator*)((nint)a + 8), *(ew**)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
 	}
 
-	internal static unsafe std.GuardOne* GuardOneInit(std.GuardOne* a)
+	internal static unsafe std.FrameAllocator* FrameAllocatorInit(std.FrameAllocator* a)
 	{
 		return a;
 	}
@@ -2093,7 +2093,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(CallEvent***)((nint)a + 12) = GuardTwoAllocate((std.GuardTwo*)((nint)a + 8), _Capacity);
+				*(CallEvent***)((nint)a + 12) = CallEventAllocatorAllocate((std.CallEventAllocator*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -2107,7 +2107,7 @@ internal partial class Module1
 		if (*(int*)((nint)a + 12) != 0)
 		{
 			CallEventVectorDestroyRange(a, *(CallEvent***)((nint)a + 12), *(CallEvent***)((nint)a + 16));
-			GuardTwoDeallocate((std.GuardTwo*)((nint)a + 8), *(CallEvent***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			CallEventAllocatorDeallocate((std.CallEventAllocator*)((nint)a + 8), *(CallEvent***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -2116,11 +2116,11 @@ internal partial class Module1
 
 	internal unsafe static CallEvent** CallEventVectorFill(std.CallEventVector* a, CallEvent** _Ptr, uint _Count, CallEvent** _Val)
 	{
-		CallEventUninitFill(_Ptr, _Count, _Val, (std.GuardTwo*)((nint)a + 8));
+		CallEventUninitFill(_Ptr, _Count, _Val, (std.CallEventAllocator*)((nint)a + 8));
 		return (CallEvent**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
-	internal static unsafe std.GuardTwo* GuardTwoInit(std.GuardTwo* a)
+	internal static unsafe std.CallEventAllocator* CallEventAllocatorInit(std.CallEventAllocator* a)
 	{
 		return a;
 	}
@@ -2132,20 +2132,20 @@ internal partial class Module1
 
 	internal unsafe static uint FrameVectorMaxSize(std.FrameVector* a)
 	{
-		return GuardOneMaxSize((std.GuardOne*)((nint)a + 8));
+		return FrameAllocatorMaxSize((std.FrameAllocator*)((nint)a + 8));
 	}
 
 	internal unsafe static void FrameVectorDestroyRange(std.FrameVector* a, ew* _First, ew* _Last)
 	{
-		FrameDestroyRange(_First, _Last, (std.GuardOne*)((nint)a + 8));
+		FrameDestroyRange(_First, _Last, (std.FrameAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static void GuardOneDeallocate(std.GuardOne* a, ew* _Ptr, uint __unnamed001)
+	internal unsafe static void FrameAllocatorDeallocate(std.FrameAllocator* a, ew* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static ew* GuardOneAllocate(std.GuardOne* a, uint _Count)
+	internal unsafe static ew* FrameAllocatorAllocate(std.FrameAllocator* a, uint _Count)
 	{
 		return FrameAllocate(_Count, 0);
 	}
@@ -2163,20 +2163,20 @@ internal partial class Module1
 
 	internal unsafe static uint CallEventVectorMaxSize(std.CallEventVector* a)
 	{
-		return GuardTwoMaxSize((std.GuardTwo*)((nint)a + 8));
+		return CallEventAllocatorMaxSize((std.CallEventAllocator*)((nint)a + 8));
 	}
 
 	internal unsafe static void CallEventVectorDestroyRange(std.CallEventVector* a, CallEvent** _First, CallEvent** _Last)
 	{
-		CallEventDestroyRange(_First, _Last, (std.GuardTwo*)((nint)a + 8));
+		CallEventDestroyRange(_First, _Last, (std.CallEventAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static void GuardTwoDeallocate(std.GuardTwo* a, CallEvent** _Ptr, uint __unnamed001)
+	internal unsafe static void CallEventAllocatorDeallocate(std.CallEventAllocator* a, CallEvent** _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static CallEvent** GuardTwoAllocate(std.GuardTwo* a, uint _Count)
+	internal unsafe static CallEvent** CallEventAllocatorAllocate(std.CallEventAllocator* a, uint _Count)
 	{
 		return CallEventAllocate(_Count, 0);
 	}
@@ -2264,7 +2264,7 @@ internal partial class Module1
 	/// size fits in 32 bits. The fallback to 1 keeps the maximum from ever being 0; with this
 	/// constant it is never taken.
 	/// </summary>
-	internal unsafe static uint GuardOneMaxSize(std.GuardOne* a)
+	internal unsafe static uint FrameAllocatorMaxSize(std.FrameAllocator* a)
 	{
 		uint num = 1073741823u;
 		uint result;
@@ -2284,7 +2284,7 @@ internal partial class Module1
 		return AuxContAllocate(_Count, 0);
 	}
 
-	internal unsafe static uint GuardTwoMaxSize(std.GuardTwo* a)
+	internal unsafe static uint CallEventAllocatorMaxSize(std.CallEventAllocator* a)
 	{
 		uint num = 1073741823u;
 		uint result;
@@ -2363,20 +2363,20 @@ internal partial class Module1
 
 	internal unsafe static ew* FrameVectorUcopy(std.FrameVector* a, std.FrameConstIterator _First, std.FrameConstIterator _Last, ew* _Ptr)
 	{
-		return FrameUninitCopy(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
+		return FrameUninitCopy(_First, _Last, _Ptr, (std.FrameAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static std.AuxAllocator* AuxAllocatorFromGuardOne(std.AuxAllocator* a, std.GuardOne* b)
+	internal unsafe static std.AuxAllocator* AuxAllocatorFromFrameAllocator(std.AuxAllocator* a, std.FrameAllocator* b)
 	{
 		return a;
 	}
 
 	internal unsafe static CallEvent** CallEventVectorUmove(std.CallEventVector* a, CallEvent** _First, CallEvent** _Last, CallEvent** _Ptr)
 	{
-		return CallEventUninitMove(_First, _Last, _Ptr, (std.GuardTwo*)((nint)a + 8));
+		return CallEventUninitMove(_First, _Last, _Ptr, (std.CallEventAllocator*)((nint)a + 8));
 	}
 
-	internal static unsafe std.AuxAllocator* AuxAllocatorFromGuardTwo(std.AuxAllocator* a, std.GuardTwo* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromCallEventAllocator(std.AuxAllocator* a, std.CallEventAllocator* b)
 	{
 		return a;
 	}
@@ -2387,7 +2387,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void CallEventUninitFill(CallEvent** _First, uint _Count, CallEvent** _Val, std.GuardTwo* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static void CallEventUninitFill(CallEvent** _First, uint _Count, CallEvent** _Val, std.CallEventAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		CallEventFillN(_First, _Count, _Val);
 	}
@@ -2402,11 +2402,11 @@ internal partial class Module1
 	/// Frame references need per-element teardown, so each slot is destroyed in turn. The
 	/// raw-pointer vectors use the scalar overloads below, which skip this loop.
 	/// </summary>
-	internal unsafe static void FrameDestroyRange(ew* _First, ew* _Last, std.GuardOne* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void FrameDestroyRange(ew* _First, ew* _Last, std.FrameAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		while (_First != _Last)
 		{
-			GuardOneDestroy(_Al, _First);
+			FrameAllocatorDestroy(_Al, _First);
 			_First = (ew*)((nint)_First + 4);
 		}
 	}
@@ -2414,7 +2414,7 @@ internal partial class Module1
 	/// <summary>
 	/// Raw pointer elements own nothing, so destroying a range of them does nothing.
 	/// </summary>
-	internal unsafe static void CallEventDestroyRange(CallEvent** _First, CallEvent** _Last, std.GuardTwo* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void CallEventDestroyRange(CallEvent** _First, CallEvent** _Last, std.CallEventAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
@@ -2443,7 +2443,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void GuardOneDestroy(std.GuardOne* a, ew* _Ptr)
+	internal unsafe static void FrameAllocatorDestroy(std.FrameAllocator* a, ew* _Ptr)
 	{
 		FrameRefDestroy(_Ptr);
 	}
@@ -2459,7 +2459,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static CallEvent** CallEventUmoveUndefined(CallEvent** _First, CallEvent** _Last, CallEvent** _Dest, std.GuardTwo* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static CallEvent** CallEventUmoveUndefined(CallEvent** _First, CallEvent** _Last, CallEvent** _Dest, std.CallEventAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return CallEventUninitCopy(_First, _Last, _Dest, _Al);
 	}
@@ -2504,7 +2504,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void GuardOneConstruct(std.GuardOne* a, ew* _Ptr, ew* _Val)
+	internal unsafe static void FrameAllocatorConstruct(std.FrameAllocator* a, ew* _Ptr, ew* _Val)
 	{
 		FrameRefConstruct(_Ptr, _Val);
 	}
@@ -2538,7 +2538,7 @@ internal partial class Module1
 	/// Forward counterpart of the backward copy: it returns _Dest plus the copied bytes, the first
 	/// free slot. A zero count copies nothing and returns _Dest.
 	/// </summary>
-	internal unsafe static CallEvent** CallEventCopy(CallEvent** _First, CallEvent** _Last, CallEvent** _Dest, std.GuardTwo* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static CallEvent** CallEventCopy(CallEvent** _First, CallEvent** _Last, CallEvent** _Dest, std.CallEventAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		uint num = (uint)(int)((nint)_Last - (nint)_First >> 2);
 		CallEvent** result = (CallEvent**)((nint)_Dest + (int)(num * 4u));
@@ -2777,7 +2777,7 @@ internal partial class Module1
 				if (*(int*)((nint)a + 12) != 0)
 				{
 					PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
-					GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+					PtrAllocatorDeallocate((std.PtrAllocator*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 				}
 				// Buy returns false for a zero count. The sizes are nonzero here, so the copy runs
 				// whenever no exception was raised.
@@ -2955,7 +2955,7 @@ internal partial class Module1
 
 	internal unsafe static ew* FrameVectorFill(std.FrameVector* a, ew* _Ptr, uint _Count, ew* _Val)
 	{
-		FrameUninitFill(_Ptr, _Count, _Val, (std.GuardOne*)((nint)a + 8));
+		FrameUninitFill(_Ptr, _Count, _Val, (std.FrameAllocator*)((nint)a + 8));
 		return (ew*)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
@@ -2997,7 +2997,7 @@ internal partial class Module1
 			}
 			else
 			{
-				*(std.fw***)((nint)a + 12) = GuardThreeAllocate((std.GuardThree*)((nint)a + 8), _Capacity);
+				*(std.fw***)((nint)a + 12) = PtrAllocatorAllocate((std.PtrAllocator*)((nint)a + 8), _Capacity);
 				*(int*)((nint)a + 16) = *(int*)((nint)a + 12);
 				*(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 4;
 			}
@@ -3008,7 +3008,7 @@ internal partial class Module1
 
 	internal unsafe static void PtrVectorDestroyRange(std.PtrVector* a, std.fw** _First, std.fw** _Last)
 	{
-		PtrDestroyRange(_First, _Last, (std.GuardThree*)((nint)a + 8));
+		PtrDestroyRange(_First, _Last, (std.PtrAllocator*)((nint)a + 8));
 	}
 
 	internal unsafe static void PtrVectorTidy(std.PtrVector* a)
@@ -3016,7 +3016,7 @@ internal partial class Module1
 		if (*(int*)((nint)a + 12) != 0)
 		{
 			PtrVectorDestroyRange(a, *(std.fw***)((nint)a + 12), *(std.fw***)((nint)a + 16));
-			GuardThreeDeallocate((std.GuardThree*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
+			PtrAllocatorDeallocate((std.PtrAllocator*)((nint)a + 8), *(std.fw***)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12) >> 2));
 		}
 		*(int*)((nint)a + 12) = 0;
 		*(int*)((nint)a + 16) = 0;
@@ -3025,16 +3025,16 @@ internal partial class Module1
 
 	internal unsafe static std.fw** PtrVectorFill(std.PtrVector* a, std.fw** _Ptr, uint _Count, std.fw** _Val)
 	{
-		PtrUninitFill(_Ptr, _Count, _Val, (std.GuardThree*)((nint)a + 8));
+		PtrUninitFill(_Ptr, _Count, _Val, (std.PtrAllocator*)((nint)a + 8));
 		return (std.fw**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
-	internal static unsafe std.GuardThree* GuardThreeInit(std.GuardThree* a)
+	internal static unsafe std.PtrAllocator* PtrAllocatorInit(std.PtrAllocator* a)
 	{
 		return a;
 	}
 
-	internal unsafe static void GuardThreeDeallocate(std.GuardThree* a, std.fw** _Ptr, uint __unnamed001)
+	internal unsafe static void PtrAllocatorDeallocate(std.PtrAllocator* a, std.fw** _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
@@ -3139,10 +3139,10 @@ internal partial class Module1
 
 	internal unsafe static uint PtrVectorMaxSize(std.PtrVector* a)
 	{
-		return GuardThreeMaxSize((std.GuardThree*)((nint)a + 8));
+		return PtrAllocatorMaxSize((std.PtrAllocator*)((nint)a + 8));
 	}
 
-	internal unsafe static std.fw** GuardThreeAllocate(std.GuardThree* a, uint _Count)
+	internal unsafe static std.fw** PtrAllocatorAllocate(std.PtrAllocator* a, uint _Count)
 	{
 		return PtrAllocate(_Count, 0);
 	}
@@ -3374,7 +3374,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static uint GuardThreeMaxSize(std.GuardThree* a)
+	internal unsafe static uint PtrAllocatorMaxSize(std.PtrAllocator* a)
 	{
 		uint num = 1073741823u;
 		uint result;
@@ -3581,20 +3581,20 @@ internal partial class Module1
 
 	internal unsafe static std.fw** PtrVectorUcopy(std.PtrVector* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
-		return PtrUninitCopy(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
+		return PtrUninitCopy(_First, _Last, _Ptr, (std.PtrAllocator*)((nint)a + 8));
 	}
 
 	internal unsafe static ew* FrameVectorUmove(std.FrameVector* a, ew* _First, ew* _Last, ew* _Ptr)
 	{
-		return FrameUninitMove(_First, _Last, _Ptr, (std.GuardOne*)((nint)a + 8));
+		return FrameUninitMove(_First, _Last, _Ptr, (std.FrameAllocator*)((nint)a + 8));
 	}
 
 	internal unsafe static std.fw** PtrVectorUmove(std.PtrVector* a, std.fw** _First, std.fw** _Last, std.fw** _Ptr)
 	{
-		return PtrUninitMove(_First, _Last, _Ptr, (std.GuardThree*)((nint)a + 8));
+		return PtrUninitMove(_First, _Last, _Ptr, (std.PtrAllocator*)((nint)a + 8));
 	}
 
-	internal static unsafe std.AuxAllocator* AuxAllocatorFromGuardThree(std.AuxAllocator* a, std.GuardThree* b)
+	internal static unsafe std.AuxAllocator* AuxAllocatorFromPtrAllocator(std.AuxAllocator* a, std.PtrAllocator* b)
 	{
 		return a;
 	}
@@ -3703,11 +3703,11 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void PtrDestroyRange(std.fw** _First, std.fw** _Last, std.GuardThree* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void PtrDestroyRange(std.fw** _First, std.fw** _Last, std.PtrAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
-	internal unsafe static void PtrUninitFill(std.fw** _First, uint _Count, std.fw** _Val, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static void PtrUninitFill(std.fw** _First, uint _Count, std.fw** _Val, std.PtrAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		PtrFillN(_First, _Count, _Val);
 	}
@@ -3768,7 +3768,7 @@ internal partial class Module1
 		return *_It;
 	}
 
-	internal unsafe static std.fw** PtrUncheckedCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrUncheckedCopy(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.PtrAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		uint num = (uint)(int)((nint)_Last - (nint)_First >> 2);
 		std.fw** result = (std.fw**)((nint)_Dest + (int)(num * 4u));
@@ -3795,12 +3795,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static ew* FrameRefUmove(ew* _First, ew* _Last, ew* _Dest, std.GuardOne* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ew* FrameRefUmove(ew* _First, ew* _Last, ew* _Dest, std.FrameAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return FrameUninitCopy(_First, _Last, _Dest, _Al);
 	}
 
-	internal unsafe static std.fw** PtrUmove(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.GuardThree* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static std.fw** PtrUmove(std.fw** _First, std.fw** _Last, std.fw** _Dest, std.PtrAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		return PtrUninitCopy(_First, _Last, _Dest, _Al);
 	}

@@ -129,6 +129,7 @@ namespace std
 	internal struct _Unchanged_checked_iterator_base_type_tag { }
 	internal struct _Undefined_move_tag { }
 	internal struct AuxAllocator { }
+	internal struct CallEventAllocator { }
 	internal struct CallEventConstIterator { }
 	internal struct CallEventIterator { }
 	internal struct CallEventRanit { }
@@ -141,20 +142,19 @@ namespace std
 	internal struct CharPtrHolder { }
 	internal struct exception { }
 	internal struct forward_iterator_tag { }
+	internal struct FrameAllocator { }
 	internal struct FrameConstIterator { }
 	internal struct FrameIterator { }
 	internal struct FrameRanit { }
 	internal struct FrameRanitBase { }
 	internal struct FrameVector { }
-	internal struct GuardOne { }
-	internal struct GuardThree { }
-	internal struct GuardTwo { }
 	internal struct locale {
 		internal struct facet { }
 	}
 	internal struct logic_error { }
 	internal struct NodeAllocator { }
 	internal struct NodePtrAllocator { }
+	internal struct PtrAllocator { }
 	internal struct PtrConstIterator { }
 	internal struct PtrIterator { }
 	internal struct PtrRanit { }
